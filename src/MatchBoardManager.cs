@@ -124,11 +124,11 @@ public class MatchBoardManager : MonoBehaviour
         // Generate random board at game start.
         GenerateBoard();
 
-        // Only postgame overrides the target: 25 at the post office, 20 elsewhere. Outside
+        // Only postgame overrides the target: 25 in a heatwave, 20 elsewhere. Outside
         // postgame the inspector value stays.
         if (WestGameState.Instance != null && WestGameState.Instance.isPostgame)
         {
-            if (WestGameState.Instance.currentEnvironment == WalkingEnvironment.postOffice)
+            if (WestGameState.Instance.currentEnvironment == EnvironmentManager.EnvironmentType.Heatwave)
             {
                 matchesNeededPerToy = 25;
             }

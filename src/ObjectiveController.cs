@@ -117,7 +117,7 @@ public class ObjectiveController : MonoBehaviour
            sceneName == "Lobby")
         {
             if (WestGameState.Instance.currentCaseType ==
-                WestGameState.CaseType.Therapy)
+                WestGameState.CaseType.Emotional)
             {
                 SetObjective("Objective:\nGo to EAST Annex for Therapy.");
                 return;
@@ -161,7 +161,7 @@ public class ObjectiveController : MonoBehaviour
 
         // RANDOM CASES
         if (hasRandomCase && WestGameState.Instance.currentCaseType ==
-    WestGameState.CaseType.Therapy)
+    WestGameState.CaseType.Emotional)
         {
             if (sceneName == "Lobby")
             {

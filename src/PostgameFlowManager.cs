@@ -51,7 +51,7 @@ public class PostgameFlowManager : MonoBehaviour
         }
 
         // NO MEDICINE CASE
-        if (data.caseType == NewPatientCaseData.CaseType.Emotional)
+        if (data.caseType == WestGameState.CaseType.Emotional)
         {
             SceneManager.LoadScene(
                 "Emotionally Disturbed"

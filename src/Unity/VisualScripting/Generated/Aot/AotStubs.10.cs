@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot {
   /// and each method carry Preserve so the linker keeps them even though no shown code calls them.
   /// </summary>
   [Preserve]
-  public class AotStubs {
+  public partial class AotStubs {
     /// <summary>
     /// Preserve is needed on each method as well as on the class, because stripping can drop
     /// unreferenced members of a kept type. Removing it here would let the inequality stub vanish

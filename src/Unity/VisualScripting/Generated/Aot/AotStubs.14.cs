@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// them the operator code and invoker types that graphs reach at run time.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// every result is discarded.
 	/// </summary>
 	[global::UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Stub for equality as used on SurfaceEffector2D. The operands are typed as Object, so the

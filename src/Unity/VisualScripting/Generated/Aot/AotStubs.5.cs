@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// would otherwise be removed.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 	    /// <summary>
 	    /// Stubs are grouped by a name prefix followed by _op_Implicit, _op_Equality or

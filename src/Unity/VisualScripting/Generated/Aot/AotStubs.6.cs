@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// through reflection.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// This stub is for equality between AssessmentTable instances. There is no implicit-bool

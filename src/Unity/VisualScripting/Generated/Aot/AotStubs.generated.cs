@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using TMPro;
-using TMPro.Examples;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UI;

@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// instantiation they reference.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Preserve makes this method a root for the stripper, so the calls inside it stay in the

@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// the attribute as well, because stripping works member by member.
 	/// </summary>
 	[UnityEngine.Scripting.PreserveAttribute]
-	public class AotStubs
+	public partial class AotStubs
 	{
 
 		/// <summary>

@@ -35,9 +35,19 @@ public class UIManager : MonoBehaviour
         messageText.gameObject.SetActive(false);
     }
 
+    /// <summary>
+    /// Only a successful cook opens the result panel, whose continue ends the case; a burned meal
+    /// is a message, and C can start again.
+    /// </summary>
     public void ShowResult(bool success)
     {
+        if (!success)
+        {
+            ShowMessage("The meal burned! Press C to try again.");
+            return;
+        }
+
         resultPanel.SetActive(true);
-        resultText.text = success ? "Perfectly cooked!" : "The meal burned!";
+        resultText.text = "Perfectly cooked! The recovery meal is ready.";
     }
 }

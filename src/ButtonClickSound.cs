@@ -4,12 +4,21 @@ using UnityEngine.SceneManagement;
 
 public class ButtonClickSound : MonoBehaviour
 {
+    public static ButtonClickSound Instance;
+
     /// <summary>
     /// Persists across scenes and registers again on every load, since each new scene brings its
-    /// own buttons.
+    /// own buttons. A copy from a reloaded BootstrapScene destroys itself.
     /// </summary>
     void Awake()
     {
+        if (Instance != null)
+        {
+            Destroy(gameObject);
+            return;
+        }
+
+        Instance = this;
         DontDestroyOnLoad(gameObject);
         SceneManager.sceneLoaded += OnSceneLoaded;
     }

@@ -63,6 +63,7 @@ public static partial class Scenes
         report.weekText = Build.Text("WeekText", report.shiftCompletePanel.transform);
         report.healedText = Build.Text("HealedText", report.shiftCompletePanel.transform);
         report.ratingText = Build.Text("RatingText", report.shiftCompletePanel.transform);
+        Build.Button("NextShiftButton", report.shiftCompletePanel.transform, report.ContinueNextShift);
 
         Build.Add<CrateInventoryManager>("CrateInventoryManager");
         Build.Add<PatientManager>("PatientManager");
@@ -79,7 +80,7 @@ public static partial class Scenes
         Build.Button("PlayButton", canvas, () => loader.LoadScene("Chapter Selection"));
 
         var exit = Build.Add<ExitGameManager>("ExitGameManager");
-        exit.exitPanel = Build.Ui("ExitPanel", canvas);
+        exit.exitPanel = Build.Ui("ExitPanel", canvas, false);
         Build.Text("ExitQuestion", exit.exitPanel.transform, "Are you sure you want to exit?");
         Build.Button("ExitConfirmButton", exit.exitPanel.transform, exit.ExitGame);
         Build.Button("ExitCancelButton", exit.exitPanel.transform, exit.CancelExit);
@@ -95,6 +96,7 @@ public static partial class Scenes
         var chapters = Build.Add<ChapterSelectionManager>("ChapterSelectionManager");
         chapters.newGameButton = Build.Button("NewGameButton", canvas, chapters.NewGame);
         chapters.savedGameButton = Build.Button("SavedGameButton", canvas, chapters.SavedGame);
+        chapters.savedGameButton.interactable = false; // until Start finds a save
         chapters.returnButton = Build.Button("ReturnButton", canvas, chapters.ReturnToMainMenu);
     }
 

@@ -19,6 +19,7 @@ public class GameManager : MonoBehaviour
     void Start()
     {
         winText.SetActive(false);
+        SetTargetNails(FindObjectsOfType<Nail>().Length);
     }
 
     public void SetTargetNails(int amount)

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using TMPro;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
@@ -47,7 +48,7 @@ public class Host
             case "press": Input.Press(Key(words[1])); Frames(1); return "";
             case "hold": Input.SetKey(Key(words[1]), true); Frames(1); return "";
             case "release": Input.SetKey(Key(words[1]), false); Frames(1); return "";
-            case "axis": Input.SetAxis(words[1], Number(words[2])); return "";
+            case "axis": Input.SetAxis(arg.Substring(0, arg.LastIndexOf(' ')).Trim(), Number(arg.Substring(arg.LastIndexOf(' ') + 1))); return "";
             case "click": return Click(arg);
             case "clickat":
                 string[] p = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries);
@@ -82,6 +83,7 @@ public class Host
         if (button != null)
         {
             if (!button.interactable) return "not interactable: " + name + "\n";
+            if (EventSystem.current != null) EventSystem.current.SetSelectedGameObject(go);
             button.onClick.Invoke();
             Frames(1);
             return "";
@@ -119,6 +121,7 @@ public class Host
         TMP_InputField field = go != null ? go.GetComponent<TMP_InputField>() : null;
         if (field == null) return "no input field: " + name + "\n";
         field.text = text;
+        if (EventSystem.current != null) EventSystem.current.SetSelectedGameObject(go);
         return "";
     }
 

@@ -33,8 +33,14 @@ public static partial class Scenes
         Build.Text("SaveNotificationText", notice.notificationPanel.transform, "Game Saved");
 
         Build.Add<WestGameState>("WestGameState");
-        Build.Add<NPCaseDatabase>("NPCaseDatabase");
-        Build.Add<MainStageDatabase>("MainStageDatabase");
+        var cases = Build.Add<NPCaseDatabase>("NPCaseDatabase");
+        cases.allCases = Cases(PrerequisiteCases);
+        cases.postgameCases = Cases(PostgameCases);
+        var stages = Build.Add<MainStageDatabase>("MainStageDatabase");
+        stages.birdPatient = Assets.Load<MainStagePatientData>("BirdMainPatient");
+        stages.rabbitPatient = Assets.Load<MainStagePatientData>("RabbitMainPatient");
+        stages.catPatient = Assets.Load<MainStagePatientData>("CatMainPatient");
+        stages.dogPatient = Assets.Load<MainStagePatientData>("DogMainPatient");
 
         var audio = Build.Add<AudioManager>("AudioManager");
         audio.musicSource = audio.gameObject.AddComponent<AudioSource>();

@@ -89,8 +89,8 @@ namespace UnityEngine
         internal static void BeginFrame()
         {
             var now = new HashSet<KeyCode>(wanted.Concat(pressed));
+            down = new HashSet<KeyCode>(now.Except(held).Concat(pressed.Except(wanted)));
             pressed.Clear();
-            down = new HashSet<KeyCode>(now.Except(held));
             up = new HashSet<KeyCode>(held.Except(now));
             held = now;
         }

@@ -27,24 +27,8 @@ public static partial class Scenes
     {
         Transform canvas = Canvas();
         Transform player = PhysicalPlayer(canvas).transform;
-        Door("WorkshopDoor", new Vector3(0, 0, 10), "Workshop", SceneLoader.RequiredProgress.Physical, player, canvas);
-        Door("KitchenDoor", new Vector3(10, 0, 10), "Cooking", SceneLoader.RequiredProgress.Cooking, player, canvas);
-    }
-
-    static void Door(string name, Vector3 at, string scene, SceneLoader.RequiredProgress progress, Transform player, Transform canvas)
-    {
-        var door = Build.Obj(name, at).AddComponent<SceneLoader>();
-        door.player = player;
-        door.sceneToLoad = scene;
-        door.requiredProgress = progress;
-        door.interactText = Build.Text(name + "Prompt", canvas, "Press F to enter").gameObject;
-    }
-
-    static GameObject Prompt(string name, Transform parent, string text)
-    {
-        GameObject prompt = Build.Text(name, parent, text).gameObject;
-        prompt.SetActive(false);
-        return prompt;
+        Door("WorkshopDoor", new Vector3(0, 0, 10), "Workshop", SceneLoader.RequiredProgress.Physical, "Press F to enter", player, canvas);
+        Door("KitchenDoor", new Vector3(10, 0, 10), "Cooking", SceneLoader.RequiredProgress.Cooking, "Press F to enter", player, canvas);
     }
 
     /// <summary>The workshop, and the post-game physical case: crates, the unnailing minigame, the

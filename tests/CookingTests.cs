@@ -1,4 +1,5 @@
 using System.IO;
+using TMPro;
 using UnityEngine;
 using Xunit;
 
@@ -153,6 +154,115 @@ public class CookingTests
             Assert.True(state.pgReturningFromCooking);
             Assert.Empty(state.completedCases);
             Assert.Equal(WestGameState.PrerequisiteStage.None, state.prerequisiteStage);
+        }
+    }
+
+    static string Text(string name) { return Host.Named(name).GetComponent<TMP_Text>().text; }
+
+    static string Save(Game game) { return File.ReadAllText(Path.Combine(game.dataDir, "save.json")); }
+
+    /// <summary>The Lobby right after the case of that story phase and stage was finished at the cooking result.</summary>
+    static Game LobbyAfterCase(WestGameState.StoryPhase phase, WestGameState.MainStage stage)
+    {
+        var game = new Game();
+        WestGameState state = WestGameState.Instance;
+        state.currentStoryPhase = phase;
+        state.currentStage = stage;
+        state.StartMainStagePatient(MainStageDatabase.Instance.GetStagePatient(stage));
+        state.mainStageProgress = WestGameState.MainStageProgress.Cooking;
+        GameState.CookingLocked = true;
+        state.FinishCurrentCase();
+        game.Do("scene Lobby", "frames 1");
+        return game;
+    }
+
+    [Fact]
+    public void AfterACookTheLobbyShowsTheStageProgressAndTheCaseCompleteContinueStartsTheNextCase()
+    {
+        using (var game = Kitchen())
+        {
+            WestGameState state = WestGameState.Instance;
+            state.currentStoryPhase = WestGameState.StoryPhase.BirdPrereq;
+            state.StartNewCase(Assets.Load<NewPatientCaseData>("CatEmotionalCase"));
+            state.prerequisiteStage = WestGameState.PrerequisiteStage.CookingFever;
+            game.Do("click AntibacterialBirdFoodButton");
+            PickUp(game, "Seeds", "Honey");
+            CookPerfectly(game);
+            game.Do("click ContinueButton", "frames 1");
+
+            string screen = game.Show();
+            Assert.Equal("Lobby", game.Scene);
+            Assert.Contains("text StageTitle: Bird Stage Progress", screen);
+            Assert.Contains("text ProgressDescription: 1 of 2 Patients Successfully Treated", screen);
+            Assert.Contains("button PopupContinueButton (not interactable)", screen);
+            Assert.Contains("text CaseCompleteText: Case Complete!", screen);
+            Assert.DoesNotContain("NewCaseText", screen);
+
+            game.Do("wait 1.6", "click PopupContinueButton");
+            Assert.Null(Host.Named("ProgressPopupPanel"));
+            game.Do("click NextCaseButton");
+
+            Assert.Null(Host.Named("CaseCompletePanel"));
+            Assert.Equal(WestGameState.StoryPhase.BirdMainStage, state.currentStoryPhase);
+            Assert.Contains("\"storyPhase\": " + (int)WestGameState.StoryPhase.BirdMainStage, Save(game));
+            Assert.Same(MainStageDatabase.Instance.birdPatient, state.currentMainPatient);
+            Assert.Equal(WestGameState.PrerequisiteStage.CaseIntro, state.prerequisiteStage);
+            Assert.NotNull(Host.Named("NewCasePanel"));
+            game.Do("wait 2.4");
+            Assert.Equal(state.currentMainPatient.caseDescription, Text("CaseDescriptionText"));
+        }
+    }
+
+    [Fact]
+    public void AMainStageCaseFillsToStageCompleteAndItsContinueDrawsAnotherAnimalsPrerequisiteCase()
+    {
+        using (var game = LobbyAfterCase(WestGameState.StoryPhase.RabbitMainStage, WestGameState.MainStage.Rabbit))
+        {
+            WestGameState state = WestGameState.Instance;
+            var slider = Host.Named("ProgressSlider").GetComponent<UnityEngine.UI.Slider>();
+            game.Do("frames 29");
+            Assert.Equal(0.5f, slider.value, 1);
+            game.Do("frames 31");
+            Assert.Equal(1f, slider.value);
+            Assert.Equal("Rabbit Stage Progress", Text("StageTitle"));
+            Assert.Equal("Stage Complete!\n\nYou have successfully completed the Rabbit Stage.", Text("ProgressDescription"));
+            Assert.Equal("100%", Text("PercentageText"));
+            Assert.False(Host.Named("PopupContinueButton").GetComponent<UnityEngine.UI.Button>().interactable);
+            game.Do("wait 0.6");
+            Assert.True(Host.Named("PopupContinueButton").GetComponent<UnityEngine.UI.Button>().interactable);
+
+            game.Do("click NextCaseButton");
+            Assert.Equal(WestGameState.StoryPhase.CatPrereq, state.currentStoryPhase);
+            Assert.Equal(WestGameState.MainStage.Cat, state.currentStage);
+            Assert.Equal(AnimalType.Rabbit, state.lastPrerequisiteAnimal);
+            Assert.Contains(state.currentPatient, NPCaseDatabase.Instance.allCases);
+            Assert.NotEqual(AnimalType.Rabbit, state.currentPatient.animalType);
+            Assert.Null(state.currentMainPatient);
+            Assert.Equal(WestGameState.MainStageProgress.Assessment, state.mainStageProgress);
+            Assert.False(GameState.CookingLocked);
+            Assert.NotNull(Host.Named("NewCasePanel"));
+
+            // With the next case underway, the Lobby shows neither the popup nor the panel again.
+            game.Do("scene Lobby", "frames 1");
+            Assert.Null(Host.Named("ProgressPopupPanel"));
+            Assert.Null(Host.Named("CaseCompletePanel"));
+        }
+    }
+
+    [Fact]
+    public void TheDogStagesContinueAdvancesTheStoryToTheShelterAndLoadsIt()
+    {
+        using (var game = LobbyAfterCase(WestGameState.StoryPhase.DogMainStage, WestGameState.MainStage.Dog))
+        {
+            WestGameState state = WestGameState.Instance;
+            Assert.Equal("Dog Stage Progress", Text("StageTitle"));
+            game.Do("click NextCaseButton", "frames 1");
+
+            Assert.Equal("CommunityShelter", game.Scene);
+            Assert.Equal(WestGameState.StoryPhase.CommunityShelter, state.currentStoryPhase);
+            Assert.Equal(WestGameState.MainStage.Shelter, state.currentStage);
+            Assert.Equal(AnimalType.Dog, state.lastPrerequisiteAnimal);
+            Assert.Contains("\"mainStage\": " + (int)WestGameState.MainStage.Shelter, Save(game));
         }
     }
 }

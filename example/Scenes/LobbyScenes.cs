@@ -91,6 +91,22 @@ public static partial class Scenes
         info.recommendationText = Build.Text("FolderRecommendation", folder);
         Build.Button("ContinueButton", intro.patientInfoPanel.transform, intro.ContinueToLobby);
 
+        // The end of a case: the stage's progress popup over the case-complete panel, whose Continue
+        // advances the story, draws the next case and starts its intro.
+        var complete = Build.Add<CaseCompleteManager>("CaseCompleteManager");
+        complete.panel = Build.Ui("CaseCompletePanel", canvas, false);
+        Build.Text("CaseCompleteText", complete.panel.transform, "Case Complete!");
+        Build.Button("NextCaseButton", complete.panel.transform, complete.ContinueToNextCase);
+        Build.Add<NextCaseManager>("NextCaseManager");
+        var popup = Build.Add<ProgressPopupManager>("ProgressPopupManager");
+        popup.progressPopupPanel = Build.Ui("ProgressPopupPanel", canvas, false);
+        Transform pop = popup.progressPopupPanel.transform;
+        popup.progressSlider = Build.Slider("ProgressSlider", pop);
+        popup.stageTitle = Build.Text("StageTitle", pop);
+        popup.progressDescription = Build.Text("ProgressDescription", pop);
+        popup.percentageText = Build.Text("PercentageText", pop);
+        popup.continueButton = Build.Button("PopupContinueButton", pop);
+
         var nav = Build.Add<LobbyNavigationManager>("LobbyNavigationManager");
         nav.eastAnnexButton = Build.Button("EastAnnexButton", canvas, nav.gameObject.AddComponent<GoToEastAnnex>().LoadEastAnnex).gameObject;
         nav.westAnnexButton = Build.Button("WestAnnexButton", canvas, nav.gameObject.AddComponent<GoToWestAnnex>().LoadWestAnnex).gameObject;

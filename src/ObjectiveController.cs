@@ -222,7 +222,7 @@ public class ObjectiveController : MonoBehaviour
                         SetObjective("Objective:\nProceed to the Checkup Room.");
                         return;
                     }
-                    if (sceneName == "AssessmentRoom")
+                    if (sceneName == "WestAnnexCheckup")
                     {
                         SetObjective("Objective:\nOpen the Clipboard and begin Patient Assessment.");
                         return;

@@ -60,6 +60,7 @@ public class AssessmentTests
             Assert.Equal("Objective:\nProceed to the Checkup Room.", Text("ObjectiveText"));
             game.Do("goto CheckupDoor", "press F", "frames 1", "goto AssessmentTable");
             Assert.Equal("WestAnnexCheckup", game.Scene);
+            Assert.Equal("Objective:\nOpen the Clipboard and begin Patient Assessment.", Text("ObjectiveText"));
             Assert.True(Active("TablePrompt"));
         }
     }

@@ -155,6 +155,7 @@ public class EnvironmentManager : MonoBehaviour
         }
 
         WestGameState.Instance.currentEnvironment = currentEnvironment;
+        WestGameState.Instance.currentHideObjectives = currentEnvironment == EnvironmentType.HeavyRain;
     }
 
 }

@@ -87,24 +87,25 @@ public class EndTests
     }
 
     [Fact]
-    public void OnlyTheShelterStageOpensTheShelterDoorAndShowsTheLobbysOutsideButton()
+    public void OnlyTheShelterStageShowsTheLobbysOutsideButtonAndOpensTheShelterDoorOutside()
     {
         using (var game = new Game())
         {
             State.currentStoryPhase = WestGameState.StoryPhase.DogMainStage;
             State.currentStage = WestGameState.MainStage.Dog;
-            game.Do("scene Lobby", "frames 1", "goto ShelterDoor", "press F", "frames 1");
-            Assert.Equal("Lobby", game.Scene);
-            Assert.False(Active("ShelterDoorPrompt") || Active("OutsideButton"));
+            game.Do("scene Lobby", "frames 1");
+            Assert.False(Active("OutsideButton"));
+            game.Do("scene OutsideBuilding", "frames 1", "goto ShelterDoor", "press F", "frames 1");
+            Assert.Equal("OutsideBuilding", game.Scene);
+            Assert.False(Active("ShelterDoorPrompt"));
 
             State.AdvanceStory();
-            game.Do("scene Lobby", "frames 1", "goto ShelterDoor");
-            Assert.Contains("text ShelterDoorPrompt: [F] Go to the shelter", game.Show());
-            game.Do("press F", "frames 1");
-            Assert.Equal("CommunityShelter", game.Scene);
-
             game.Do("scene Lobby", "frames 1", "click OutsideButton", "frames 1");
             Assert.Equal("OutsideBuilding", game.Scene);
+            game.Do("goto ShelterDoor");
+            Assert.Contains("text ShelterDoorPrompt: Press F to enter", game.Show());
+            game.Do("press F", "frames 1");
+            Assert.Equal("CommunityShelter", game.Scene);
         }
     }
 

@@ -294,7 +294,6 @@ public class LobbyTests
             ("WestAnnexDoor", "WestAnnex", () => State.mainStageProgress = WestGameState.MainStageProgress.Assessment),
             ("OutsideDoor", "OutsideBuilding", () => State.prerequisiteStage = WestGameState.PrerequisiteStage.PhysicalGameplay),
             ("CookingDoor", "OutsideBuilding", () => State.mainStageProgress = WestGameState.MainStageProgress.Cooking),
-            ("ShelterDoor", "CommunityShelter", () => State.currentStage = WestGameState.MainStage.Shelter),
         };
         using (var game = new Game())
         {

@@ -153,7 +153,6 @@ public static partial class Scenes
         Door("WestAnnexDoor", new Vector3(-20f, 0f, 0f), "WestAnnex", SceneLoader.RequiredProgress.Assessment, "[F] Enter the West Annex", p, canvas);
         Door("OutsideDoor", new Vector3(0f, 0f, -20f), "OutsideBuilding", SceneLoader.RequiredProgress.Physical, "[F] Go outside", p, canvas);
         Door("CookingDoor", new Vector3(10f, 0f, -20f), "OutsideBuilding", SceneLoader.RequiredProgress.Cooking, "[F] Go outside to cook", p, canvas);
-        Door("ShelterDoor", new Vector3(-10f, 0f, -20f), "CommunityShelter", SceneLoader.RequiredProgress.CommunityShelter, "[F] Go to the shelter", p, canvas);
     }
 
     static GameObject Prompt(string name, Transform canvas, string text)

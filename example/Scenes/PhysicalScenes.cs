@@ -29,6 +29,7 @@ public static partial class Scenes
         Transform player = PhysicalPlayer(canvas).transform;
         Door("WorkshopDoor", new Vector3(0, 0, 10), "Workshop", SceneLoader.RequiredProgress.Physical, "Press F to enter", player, canvas);
         Door("KitchenDoor", new Vector3(10, 0, 10), "Cooking", SceneLoader.RequiredProgress.Cooking, "Press F to enter", player, canvas);
+        Door("ShelterDoor", new Vector3(-10, 0, 10), "CommunityShelter", SceneLoader.RequiredProgress.CommunityShelter, "Press F to enter", player, canvas);
     }
 
     /// <summary>The workshop, and the post-game physical case: crates, the unnailing minigame, the

@@ -987,6 +987,7 @@ public class BoardsManagerMultiple : MonoBehaviour
     // ----------------------------------
     public void SelectTile(Tile tile)
     {
+        LastInteractionTime = Time.time;
         // Strength row selection takes priority, and it runs even during a swap.
         if (TryHandleStrengthSelection(tile))
             return;

@@ -65,6 +65,7 @@ public class MoleculeBoardSpawner : MonoBehaviour
             newBoard.tilePrefab = tilePrefab;
             newBoard.elementPrefabs = elementPrefabs;
             newBoard.currentStage = currentStage;
+            newBoard.powerupManager = powerupManager;
 
             spawnedBoards.Add(newBoard);
 

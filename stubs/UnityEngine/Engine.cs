@@ -33,11 +33,11 @@ namespace UnityEngine
         internal static int SceneIndex(string name) { return buildList.FindIndex(s => s.name == name); }
 
         /// <summary>Builds a prefab: a template outside every scene, with no messages, found by no Find.</summary>
-        public static GameObject Template(string name, Action<GameObject> build)
+        public static GameObject Template(string name, Action<GameObject> build, params Type[] components)
         {
             bool was = buildingTemplate;
             buildingTemplate = true;
-            try { var go = new GameObject(name); build?.Invoke(go); return go; }
+            try { var go = new GameObject(name, components); build?.Invoke(go); return go; }
             finally { buildingTemplate = was; }
         }
 

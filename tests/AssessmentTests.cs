@@ -7,14 +7,8 @@ using Xunit;
 /// Main-stage patients: the Lobby intro, the West Annex, its checkup room and the assessment with
 /// the magnifier, the rapid test and the scale.
 /// </summary>
-public class AssessmentTests
+public class AssessmentTests : GameTests
 {
-    static WestGameState State { get { return WestGameState.Instance; } }
-
-    static bool Active(string name) { return Host.Named(name) != null; }
-
-    static string Text(string name) { return Host.Named(name).GetComponent<TMP_Text>().text; }
-
     static string Clipboard { get { return ClipboardUI.Instance.text.text; } }
 
     /// <summary>A game with the stage's patient in assessment, in that scene.</summary>

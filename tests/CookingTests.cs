@@ -3,7 +3,7 @@ using TMPro;
 using UnityEngine;
 using Xunit;
 
-public class CookingTests
+public class CookingTests : GameTests
 {
     /// <summary>The Cooking scene, loaded as the editor would play it.</summary>
     static Game Kitchen()
@@ -156,8 +156,6 @@ public class CookingTests
             Assert.Equal(WestGameState.PrerequisiteStage.None, state.prerequisiteStage);
         }
     }
-
-    static string Text(string name) { return Host.Named(name).GetComponent<TMP_Text>().text; }
 
     static string Save(Game game) { return File.ReadAllText(Path.Combine(game.dataDir, "save.json")); }
 

@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using Xunit;
 using Object = UnityEngine.Object;
 
-public class EmotionalTests
+public class EmotionalTests : GameTests
 {
     /// <summary>An emotional case of that animal, as the Lobby (or, in post-game, PostgameFlowManager) hands it on.</summary>
     static Game Therapy(AnimalType animal = AnimalType.Rabbit, WestGameState.StoryPhase phase = WestGameState.StoryPhase.RabbitPrereq, bool postgame = false)
@@ -27,8 +27,6 @@ public class EmotionalTests
 
     static MatchBoardManager Board { get { return MatchBoardManager.instance; } }
     static ToyPiece[] Toys() { return Object.FindObjectsByType<ToyPiece>(FindObjectsSortMode.None); }
-    static bool Active(string name) { return Host.Named(name) != null; }
-    static string Text(string name) { return Host.Named(name).GetComponent<TMPro.TMP_Text>().text; }
     static string Click(ToyPiece t)
     {
         Vector3 p = t.transform.position;

@@ -4,14 +4,8 @@ using TMPro;
 using UnityEngine;
 using Xunit;
 
-public class EndTests
+public class EndTests : GameTests
 {
-    static WestGameState State { get { return WestGameState.Instance; } }
-
-    static bool Active(string name) { return Host.Named(name) != null; }
-
-    static string Text(string name) { return Host.Named(name).GetComponent<TMP_Text>().text; }
-
     /// <summary>PostGame entered from the shelter, its first shift started and its first call rung.</summary>
     static Game FirstShift()
     {

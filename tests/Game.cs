@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using TMPro;
 using UnityEngine;
 using Xunit;
 
@@ -43,4 +44,12 @@ public sealed class Game : IDisposable
         Engine.Reset();
         if (Directory.Exists(dataDir)) Directory.Delete(dataDir, true);
     }
+}
+
+/// <summary>What the tests read of the screen and the story.</summary>
+public abstract class GameTests
+{
+    protected static WestGameState State { get { return WestGameState.Instance; } }
+    protected static bool Active(string name) { return Host.Named(name) != null; }
+    protected static string Text(string name) { return Host.Named(name).GetComponent<TMP_Text>().text; }
 }

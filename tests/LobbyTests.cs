@@ -4,14 +4,8 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using Xunit;
 
-public class LobbyTests
+public class LobbyTests : GameTests
 {
-    static WestGameState State { get { return WestGameState.Instance; } }
-
-    static bool Active(string name) { return Host.Named(name) != null; }
-
-    static string Text(string name) { return Host.Named(name).GetComponent<TMP_Text>().text; }
-
     /// <summary>The lobby with that case already drawn, as the phone leaves it.</summary>
     static Game CaseInLobby(string caseName)
     {

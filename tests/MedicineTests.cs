@@ -13,7 +13,7 @@ using Object = UnityEngine.Object;
 /// Medicine crafting: the laboratory bench, the structure puzzle and the molecule board with its
 /// powerups, timer and completion.
 /// </summary>
-public class MedicineTests
+public class MedicineTests : GameTests
 {
     // ---- story state and reading the board ----
 
@@ -28,7 +28,6 @@ public class MedicineTests
 
     static BoardsManagerMultiple Board { get { return Object.FindFirstObjectByType<BoardsManagerMultiple>(); } }
     static PowerupManager Powerups { get { return Object.FindFirstObjectByType<PowerupManager>(); } }
-    static bool Shown(string name) { return Host.Named(name) != null; }
 
     static T Field<T>(object target, string name)
     {
@@ -106,11 +105,11 @@ public class MedicineTests
         using (var game = new Game())
         {
             game.Do("scene Laboratory", "frames 1", "press F", "frames 1");
-            Assert.False(Shown("InteractText"));
+            Assert.False(Active("InteractText"));
             Assert.DoesNotContain("No medicine assigned.", game.log);
 
             game.Do("goto Workstation", "press F", "frames 1");
-            Assert.True(Shown("InteractText"));
+            Assert.True(Active("InteractText"));
             Assert.Contains("No medicine assigned.", game.log);
             Assert.Equal("Laboratory", game.Scene);
 
@@ -154,19 +153,19 @@ public class MedicineTests
         using (var game = new Game())
         {
             game.Do("scene Meloxicam", "frames 1", "wait 29");
-            Assert.False(Shown("HintPanel"));
+            Assert.False(Active("HintPanel"));
             game.Do("wait 1.5");
             Assert.Contains("text HintText:", game.Show());
 
             FillStructure(game, "A", "B", "C");
-            Assert.False(Shown("HintPanel"));
+            Assert.False(Active("HintPanel"));
         }
         using (var game = new Game())
         {
             game.Do("scene Meloxicam", "frames 1");
             FillStructure(game, "A", "B", "C");
             game.Do("wait 31");
-            Assert.False(Shown("HintPanel"));
+            Assert.False(Active("HintPanel"));
         }
     }
 
@@ -182,7 +181,7 @@ public class MedicineTests
 
             FillStructure(game, "C");
             Assert.Equal(PlayState.Playing, Object.FindFirstObjectByType<PlayableDirector>().state);
-            Assert.False(Shown("StructureOutline"));
+            Assert.False(Active("StructureOutline"));
             game.Do("wait 2.8");
             Assert.DoesNotContain("button ConfirmButton", game.Show());
             game.Do("wait 0.3");
@@ -287,16 +286,16 @@ public class MedicineTests
             game.Do("click RetryButton", "frames 2");
             Assert.Equal("P2Doxycycline", game.Scene);
             Assert.NotSame(old, Board);
-            Assert.False(Shown("TryAgainPanel"));
+            Assert.False(Active("TryAgainPanel"));
 
             game.Do("wait 119.9");
-            Assert.False(Shown("TryAgainPanel"));
+            Assert.False(Active("TryAgainPanel"));
             game.Do("wait 0.2");
             Assert.Contains("text TryAgainText: TIME'S UP!", game.Show());
             Assert.Contains("text TimerText: 00:00", game.Show());
             game.Do("click RetryButton", "frames 2");
             Assert.Contains("text TimerText: 01:59", game.Show());
-            Assert.False(Shown("TryAgainPanel"));
+            Assert.False(Active("TryAgainPanel"));
         }
     }
 
@@ -344,12 +343,12 @@ public class MedicineTests
                 int swaps = 0;
                 while (swaps + MatchSounds() < 5)
                 {
-                    Assert.False(Shown("PowerupPanel"));
+                    Assert.False(Active("PowerupPanel"));
                     var hit = Pair(true);
                     Swap(game, hit.a, hit.b);
                     swaps++;
                 }
-                if (c.usable == null) { Assert.False(Shown("PowerupPanel")); continue; }
+                if (c.usable == null) { Assert.False(Active("PowerupPanel")); continue; }
                 string screen = game.Show();
                 foreach (string b in new[] { "StrengthButton", "AgilityButton", "ScoutingButton", "CalmnessButton" })
                     Assert.Contains("button " + b + (c.usable.Contains(b) ? "\n" : " (not interactable)"), screen);
@@ -360,7 +359,7 @@ public class MedicineTests
     static void Unlocked(Game game)
     {
         game.Do("scene P2Meloxicam", "frames 2");
-        Play(game, () => Shown("PowerupPanel"));
+        Play(game, () => Active("PowerupPanel"));
         Settle(game);
     }
 
@@ -374,7 +373,7 @@ public class MedicineTests
             Unlocked(game);
             int counted = Counted();
             game.Do("click StrengthButton");
-            Assert.False(Shown("PowerupPanel"));
+            Assert.False(Active("PowerupPanel"));
             Tile picked = Board.Board.Values.First(t => t.R == 0);
             List<Element> row = Board.Board.Values.Where(t => t.R == 0).Select(t => t.CurrentElement).ToList();
             List<Element> others = Board.Board.Values.Where(t => t.R != 0).Select(t => t.CurrentElement).ToList();
@@ -383,7 +382,7 @@ public class MedicineTests
             Assert.Equal(counted + row.Count, Counted());
             Assert.All(Board.Board.Values, t => Assert.False(t.IsEmpty()));
             Play(game, () => false, 5);
-            Assert.False(Shown("PowerupPanel"));
+            Assert.False(Active("PowerupPanel"));
 
             Unlocked(game);
             Dictionary<Tile, Element> placed = Board.Board.Values.ToDictionary(t => t, t => t.CurrentElement);
@@ -417,16 +416,16 @@ public class MedicineTests
         {
             MainStagePatient(WestGameState.MedicineStage.None);
             game.Do("scene P2Meloxicam", "frames 2");
-            Play(game, () => Shown("StageCompletePanel"));
+            Play(game, () => Active("StageCompletePanel"));
             Assert.Contains("text StageCompleteText: MELOXICAM COMPLETE! /  / Medicine successfully synthesized.", game.Show());
             Assert.Equal(5, Regex.Matches(Board.objectivesText.text, "<s>[A-Za-z]+: (\\d+)/\\1</s>").Count);
             Assert.Equal(WestGameState.MedicineStage.Meloxicam, WestGameState.Instance.currentMedicine);
             Assert.True(WestGameState.Instance.cameFromStageComplete);
 
             game.Do("wait 1.9");
-            Assert.False(Shown("CharacterUnlockedPanel"));
+            Assert.False(Active("CharacterUnlockedPanel"));
             game.Do("wait 0.2");
-            Assert.False(Shown("StageCompletePanel"));
+            Assert.False(Active("StageCompletePanel"));
             Assert.Contains("text CharacterUnlockedText: CHARACTER UNLOCKED!", game.Show());
             game.Do("click ContinueButton");
             Assert.Equal("Lobby", game.Scene);
@@ -437,9 +436,9 @@ public class MedicineTests
         {
             WestGameState.Instance.isPostgame = true;
             game.Do("scene P2Meloxicam", "frames 2");
-            Play(game, () => Shown("StageCompletePanel"));
+            Play(game, () => Active("StageCompletePanel"));
             game.Do("wait 2.1");
-            Assert.False(Shown("CharacterUnlockedPanel"));
+            Assert.False(Active("CharacterUnlockedPanel"));
             game.Do("click ContinueButton");
             Assert.Equal("Cooking", game.Scene);
         }

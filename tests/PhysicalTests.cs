@@ -9,7 +9,7 @@ using Xunit;
 /// The physical case: the outside doors, crates, the unnailing minigame, the inventory, crafting
 /// and the nail board.
 /// </summary>
-public class PhysicalTests
+public class PhysicalTests : GameTests
 {
     static readonly string[] Rare = { "Artificial Leg", "Crutch Handle", "Prosthetic Joint", "Wheel Assembly" };
     static readonly string[] Common = { "Metal Screw", "Foam Padding", "Support Rod" };
@@ -28,7 +28,6 @@ public class PhysicalTests
     }
 
     static GameObject Named(string name) { return Host.Named(name); }
-    static string Text(string name) { return Named(name).GetComponent<TMP_Text>().text; }
     static RectTransform Rect(string name) { return (RectTransform)Named(name).transform; }
     static CrateInventoryManager Inventory { get { return CrateInventoryManager.Instance; } }
 

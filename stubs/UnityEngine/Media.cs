@@ -89,7 +89,6 @@ namespace UnityEngine.Playables
         public PlayState state { get; private set; }
 
         public void Play() { state = PlayState.Playing; }
-        public void Pause() { state = PlayState.Paused; }
         public void Stop() { state = PlayState.Paused; time = 0; }
 
         void Awake() { if (playOnAwake) Play(); }

@@ -159,14 +159,9 @@ namespace UnityEngine
         {
             return Engine.SceneObjects().FirstOrDefault(g => g.name == name && g.activeInHierarchy);
         }
-        public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
         public static GameObject FindGameObjectWithTag(string tag)
         {
             return Engine.SceneObjects().FirstOrDefault(g => g.tag == tag && g.activeInHierarchy);
-        }
-        public static GameObject[] FindGameObjectsWithTag(string tag)
-        {
-            return Engine.SceneObjects().Where(g => g.tag == tag && g.activeInHierarchy).ToArray();
         }
     }
 
@@ -215,11 +210,8 @@ namespace UnityEngine
         public void StopCoroutine(IEnumerator routine) { Engine.StopCoroutine(routine); }
         public void StopAllCoroutines() { Engine.StopCoroutines(this); }
         public void Invoke(string methodName, float time) { Engine.Invoke(this, methodName, time, -1f); }
-        public void InvokeRepeating(string methodName, float time, float repeatRate) { Engine.Invoke(this, methodName, time, repeatRate); }
         public void CancelInvoke() { Engine.CancelInvoke(this, null); }
         public void CancelInvoke(string methodName) { Engine.CancelInvoke(this, methodName); }
-        public bool IsInvoking(string methodName) { return Engine.IsInvoking(this, methodName); }
-        public static void print(object message) { Debug.Log(message); }
     }
 
     public class ScriptableObject : Object

@@ -16,8 +16,6 @@ namespace UnityEngine
 
         public Transform parent { get { return parentValue; } set { SetParent(value, true); } }
         public Transform root { get { return parentValue == null ? this : parentValue.root; } }
-        public int childCount { get { return children.Count; } }
-        public Transform GetChild(int index) { return children[index]; }
 
         public void SetParent(Transform p) { SetParent(p, true); }
         public void SetParent(Transform p, bool worldPositionStays)
@@ -90,7 +88,6 @@ namespace UnityEngine
             else rotation = q * rotation;
         }
         public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z)); }
-        public void LookAt(Transform target) { rotation = Quaternion.LookRotation(target.position - position); }
     }
 
     public struct Rect

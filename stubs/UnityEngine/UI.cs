@@ -64,7 +64,6 @@ namespace UnityEngine.UI
     public class Image : Graphic
     {
         public Sprite sprite;
-        public float fillAmount = 1f;
     }
 
     public class Text : Graphic
@@ -96,12 +95,10 @@ namespace TMPro
     using UnityEngine;
     using UnityEngine.UI;
 
-    [Flags] public enum FontStyles { Normal = 0, Bold = 1, Italic = 2, Underline = 4, LowerCase = 8, UpperCase = 16, SmallCaps = 32, Strikethrough = 64 }
 
     public class TMP_Text : Graphic
     {
         public virtual string text { get; set; } = "";
-        public FontStyles fontStyle;
     }
 
     public class TextMeshProUGUI : TMP_Text { }

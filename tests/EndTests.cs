@@ -110,6 +110,21 @@ public class EndTests
     }
 
     [Fact]
+    public void BackFromThePlaygroundTheShelterShowsItsButtonsWithoutTheEndingAgain()
+    {
+        using (var game = new Game())
+        {
+            State.currentStage = WestGameState.MainStage.Shelter;
+            game.Do("scene CommunityShelter", "frames 1", "click ContinueButton", "click PlaygroundButton", "frames 1", "click ReturnButton", "frames 1");
+            Assert.Equal("CommunityShelter", game.Scene);
+            Assert.False(Active("CompletionPanel"));
+            Assert.Equal("Objective:\nFreely explore the Community Shelter, visit the Playground, or return to the Lobby.", Text("ObjectiveText"));
+            game.Do("click LobbyButton", "frames 1");
+            Assert.Equal("PostGame", game.Scene);
+        }
+    }
+
+    [Fact]
     public void AShiftShowsItsEnvironmentRingsAndSendsEachPatientThroughTreatmentAndCookingBackToTheNextCall()
     {
         using (var game = new Game())

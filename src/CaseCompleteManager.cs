@@ -24,9 +24,11 @@ public class CaseCompleteManager : MonoBehaviour
 
         if (WestGameState.Instance != null)
         {
-            // The patient is cleared before AdvanceStory, then the next case spawns and its intro
-            // begins.
+            // The patients and the stage are cleared before AdvanceStory, so its checkpoint holds
+            // no finished case; then the next case spawns and its intro begins.
             WestGameState.Instance.currentPatient = null;
+            WestGameState.Instance.currentMainPatient = null;
+            WestGameState.Instance.prerequisiteStage = WestGameState.PrerequisiteStage.None;
             WestGameState.Instance.AdvanceStory();
         }
 

@@ -14,6 +14,13 @@ public class CommunityShelterManager : MonoBehaviour
 
     void Start()
     {
+        // Back from the playground, the ending is not shown again.
+        if (WestGameState.Instance != null && WestGameState.Instance.returningFromPlayground)
+        {
+            ContinueAfterEnding();
+            return;
+        }
+
         if (completionPanel != null)
         {
             // Navigation stays hidden until the player dismisses the panel.

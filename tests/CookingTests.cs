@@ -265,4 +265,30 @@ public class CookingTests
             Assert.Contains("\"mainStage\": " + (int)WestGameState.MainStage.Shelter, Save(game));
         }
     }
+
+    [Fact]
+    public void TheCheckpointOfTheCaseCompleteContinueResumesAtTheNextPhasesCall()
+    {
+        string save;
+        using (var game = LobbyAfterCase(WestGameState.StoryPhase.BirdMainStage, WestGameState.MainStage.Bird))
+        {
+            game.Do("click NextCaseButton");
+            save = Save(game);
+        }
+        using (var game = new Game())
+        {
+            File.WriteAllText(Path.Combine(game.dataDir, "save.json"), save);
+            game.Do("scene Chapter Selection", "frames 1", "click SavedGameButton", "frames 3");
+            WestGameState state = WestGameState.Instance;
+            Assert.Equal("Lobby", game.Scene);
+            Assert.Equal(WestGameState.StoryPhase.RabbitPrereq, state.currentStoryPhase);
+            Assert.Null(Host.Named("CaseCompletePanel"));
+            Assert.Null(state.currentMainPatient);
+
+            game.Do("click PhoneButton", "click AnswerCallButton", "frames 1");
+            Assert.Equal(WestGameState.StoryPhase.RabbitPrereq, state.currentStoryPhase);
+            Assert.Contains(state.currentPatient, NPCaseDatabase.Instance.allCases);
+            Assert.NotNull(Host.Named("NewCasePanel"));
+        }
+    }
 }

@@ -252,4 +252,17 @@ public class EndTests
             }
         }
     }
+
+    [Fact]
+    public void BackFromThePlaygroundTheShelterOffersItsWaysWithoutTheEndingAgain()
+    {
+        using (var game = new Game())
+        {
+            game.Do("scene CommunityShelter", "frames 1", "click ContinueButton", "click PlaygroundButton", "frames 1", "click ReturnButton", "frames 1");
+            Assert.Equal("CommunityShelter", game.Scene);
+            Assert.False(Active("CompletionPanel"));
+            Assert.True(Active("PlaygroundButton") && Active("LobbyButton"));
+            Assert.Equal("Objective:\nFreely explore the Community Shelter, visit the Playground, or return to the Lobby.", Text("ObjectiveText"));
+        }
+    }
 }

@@ -364,13 +364,13 @@ public class EmotionalTests : GameTests
         {
             WestGameState.Instance.prerequisiteStage = WestGameState.PrerequisiteStage.CaseAccepted;
             game.Do("scene EastAnnex", "frames 1", "goto TherapyRoomDoor");
-            Assert.False(Active("DoorPrompt"));
+            Assert.False(Active("TherapyRoomDoorPrompt"));
             game.Do("press F", "frames 1");
             Assert.Equal("EastAnnex", game.Scene);
 
             WestGameState.Instance.prerequisiteStage = WestGameState.PrerequisiteStage.EmotionalGameplay;
             game.Do("frames 1");
-            Assert.True(Active("DoorPrompt"));
+            Assert.True(Active("TherapyRoomDoorPrompt"));
             game.Do("press F", "frames 1");
             Assert.Equal("TherapyRoom", game.Scene);
             Assert.Equal("Objective:\nComplete the Therapy Session.", Text("ObjectiveText"));

@@ -18,7 +18,8 @@ public static partial class Scenes
     static void WestAnnex()
     {
         Transform canvas = Canvas();
-        Transform player = PhysicalPlayer(canvas).transform;
+        Transform player = WalkingPlayer().transform;
+        Objective(canvas);
         Door("CheckupDoor", new Vector3(-8f, 0f, 5f), "WestAnnexCheckup", SceneLoader.RequiredProgress.Assessment, "[F] Enter the Checkup Room", player, canvas);
         Door("LaboratoryDoor", new Vector3(8f, 0f, 5f), "Laboratory", SceneLoader.RequiredProgress.Medicine, "[F] Enter the Laboratory", player, canvas);
 
@@ -34,7 +35,8 @@ public static partial class Scenes
         Transform canvas = Canvas();
         var table = Build.Add<AssessmentTable>("AssessmentTable");
         table.transform.localPosition = new Vector3(0f, 0f, 5f);
-        table.player = PhysicalPlayer(canvas).transform;
+        table.player = WalkingPlayer().transform;
+        Objective(canvas);
         table.interactText = Prompt("TablePrompt", canvas, "[F] Begin the assessment");
     }
 
@@ -57,8 +59,7 @@ public static partial class Scenes
     {
         Transform canvas = Canvas();
         Camera cam = Build.Camera("AssessmentCamera", new Vector3(0f, 0f, -10f), true);
-        var objective = Build.Add<ObjectiveController>("ObjectiveController");
-        objective.objectiveText = Build.Text("ObjectiveText", canvas);
+        var objective = Objective(canvas);
         Build.Add<MedicalObservationSystem>("MedicalObservationSystem").currentStage = (MedicalObservationSystem.Stage)sceneStage;
 
         var clipboard = Build.Add<ClipboardUI>("ClipboardUI");

@@ -70,8 +70,7 @@ public static partial class Scenes
         station.prompt = Build.Text("CookingPrompt", canvas, "Press C to cook").gameObject;
         station.cookingGame = game;
 
-        var objective = Build.Add<ObjectiveController>("ObjectiveController");
-        objective.objectiveText = Build.Text("ObjectiveText", canvas);
+        var objective = Objective(canvas);
         objective.startingObjective = "Objective:\nPick up the ingredients, choose the recipe and cook the recovery meal.";
     }
 

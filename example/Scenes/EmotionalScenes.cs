@@ -28,7 +28,7 @@ public static partial class Scenes
     static GameObject EmotionalObjective(Transform canvas)
     {
         GameObject hud = Build.Ui("ObjectiveHud", canvas);
-        Build.Add<ObjectiveController>("ObjectiveController").objectiveText = Build.Text("ObjectiveText", hud.transform);
+        Objective(hud.transform);
         return hud;
     }
 
@@ -38,12 +38,7 @@ public static partial class Scenes
         EmotionalObjective(canvas);
         var player = EmotionalPlayer();
 
-        var door = Build.Add<SceneLoader>("TherapyRoomDoor");
-        door.transform.position = new Vector3(0f, 0f, 8f);
-        door.player = player.transform;
-        door.interactText = Build.Text("DoorPrompt", canvas, "Press F to enter the Therapy Room").gameObject;
-        door.sceneToLoad = "TherapyRoom";
-        door.requiredProgress = SceneLoader.RequiredProgress.Emotional;
+        Door("TherapyRoomDoor", new Vector3(0f, 0f, 8f), "TherapyRoom", SceneLoader.RequiredProgress.Emotional, "Press F to enter the Therapy Room", player.transform, canvas);
     }
 
     static void TherapyRoom()

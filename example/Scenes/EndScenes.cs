@@ -16,8 +16,7 @@ public static partial class Scenes
     static void CommunityShelter()
     {
         Transform canvas = Canvas();
-        var objective = Build.Add<ObjectiveController>("ObjectiveController");
-        objective.objectiveText = Build.Text("ObjectiveText", canvas);
+        var objective = Objective(canvas);
 
         var shelter = Build.Add<CommunityShelterManager>("CommunityShelterManager");
         shelter.objectiveController = objective;
@@ -34,7 +33,8 @@ public static partial class Scenes
     static void PostGame()
     {
         Transform canvas = Canvas();
-        GameObject player = PhysicalPlayer(canvas);
+        var player = WalkingPlayer();
+        Objective(canvas);
 
         var postgame = Build.Add<PostgameManager>("PostgameManager");
         postgame.postgameUnlockedPanel = Build.Ui("PostgameUnlockedPanel", canvas, false);

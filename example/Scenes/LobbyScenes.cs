@@ -33,12 +33,8 @@ public static partial class Scenes
     {
         Transform canvas = Canvas();
 
-        var player = Build.Add<PMovementLobby>("Player");
-        player.tag = "Player";
-        player.playerCamera = Build.Camera("PlayerCamera", new Vector3(0f, 1.6f, 0f), true, player.transform);
-
-        var objective = Build.Add<ObjectiveController>("ObjectiveController");
-        objective.objectiveText = Build.Text("ObjectiveText", canvas);
+        var player = WalkingPlayer();
+        var objective = Objective(canvas);
 
         // The telephone's phone panel: answering draws the case of the story phase and reloads the lobby.
         var spawner = Build.Add<CaseSpawner>("CaseSpawner");

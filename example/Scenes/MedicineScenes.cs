@@ -18,23 +18,15 @@ public static partial class Scenes
         Engine.AddScene("P2Fenbendazole", () => MoleculeScene(BoardsManagerMultiple.Stage.Fenbendazole));
     }
 
-    /// <summary>The objective line that ObjectiveController binds by name.</summary>
-    static void MedicineObjective(Transform canvas)
-    {
-        Build.Add<ObjectiveController>("ObjectiveController").objectiveText = Build.Text("ObjectiveText", canvas);
-    }
-
     static void LaboratoryScene()
     {
         Transform canvas = Canvas();
-        var player = Build.Add<PMovementLobby>("Player");
-        player.tag = "Player";
-        player.playerCamera = Build.Camera("PlayerCamera", new Vector3(0f, 1.6f, 0f), true, player.transform);
+        var player = WalkingPlayer();
+        Objective(canvas);
 
         var loader = Build.Obj("Workstation", new Vector3(0f, 0f, 8f)).AddComponent<MedicineSceneLoader>();
         loader.player = player.transform;
         loader.interactText = Build.Text("InteractText", canvas, "Press F to craft the medicine").gameObject;
-        MedicineObjective(canvas);
     }
 
     /// <summary>Three pieces on the left, their slots on the right; the timeline plays once all are in.</summary>
@@ -87,7 +79,7 @@ public static partial class Scenes
     {
         Transform canvas = Canvas();
         Build.Camera("Main Camera", new Vector3(0f, 0f, -12f), true);
-        MedicineObjective(canvas);
+        Objective(canvas);
 
         var powerups = Build.Add<PowerupManager>("PowerupManager");
         powerups.powerupPanel = Build.Ui("PowerupPanel", canvas);

@@ -13,20 +13,11 @@ public static partial class Scenes
         Engine.AddScene("PhysicalCaseScene", Workshop);
     }
 
-    /// <summary>The player tagged Player, walking with its camera, and the objective line.</summary>
-    static GameObject PhysicalPlayer(Transform canvas)
-    {
-        var move = Build.Add<PMovementLobby>("Player");
-        move.tag = "Player";
-        move.playerCamera = Build.Camera("PlayerCamera", new Vector3(0, 1.6f, 0), true, move.transform);
-        Build.Add<ObjectiveController>("ObjectiveController").objectiveText = Build.Text("ObjectiveText", canvas);
-        return move.gameObject;
-    }
-
     static void Outside()
     {
         Transform canvas = Canvas();
-        Transform player = PhysicalPlayer(canvas).transform;
+        Transform player = WalkingPlayer().transform;
+        Objective(canvas);
         Door("WorkshopDoor", new Vector3(0, 0, 10), "Workshop", SceneLoader.RequiredProgress.Physical, "Press F to enter", player, canvas);
         Door("KitchenDoor", new Vector3(10, 0, 10), "Cooking", SceneLoader.RequiredProgress.Cooking, "Press F to enter", player, canvas);
         Door("ShelterDoor", new Vector3(-10, 0, 10), "CommunityShelter", SceneLoader.RequiredProgress.CommunityShelter, "Press F to enter", player, canvas);
@@ -37,7 +28,8 @@ public static partial class Scenes
     static void Workshop()
     {
         Transform canvas = Canvas();
-        GameObject player = PhysicalPlayer(canvas);
+        GameObject player = WalkingPlayer().gameObject;
+        Objective(canvas);
         Camera playerCamera = player.GetComponentInChildren<Camera>();
         var holder = player.AddComponent<PlayerCrateHolder>();
         holder.crateCarryIcon = Build.Image("CrateCarryIcon", canvas).gameObject;

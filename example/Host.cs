@@ -72,7 +72,7 @@ public class Host
     /// <summary>An active object of that name, UI or world.</summary>
     public static GameObject Named(string name)
     {
-        return Object.FindObjectsByType<Transform>(FindObjectsSortMode.None).Select(t => t.gameObject).FirstOrDefault(g => g.name == name);
+        return Object.FindObjectsByType<GameObject>(FindObjectsSortMode.None).FirstOrDefault(g => g.name == name);
     }
 
     string Click(string name)

@@ -63,7 +63,6 @@ namespace UnityEngine
 
         public static T FindObjectOfType<T>() where T : Object { return FindFirstObjectByType<T>(); }
         public static T FindFirstObjectByType<T>() where T : Object { return Engine.FindAll<T>(false).FirstOrDefault(); }
-        public static T FindAnyObjectByType<T>() where T : Object { return FindFirstObjectByType<T>(); }
         public static T[] FindObjectsOfType<T>() where T : Object { return Engine.FindAll<T>(false).ToArray(); }
         public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object { return Engine.FindAll<T>(includeInactive).ToArray(); }
         public static T[] FindObjectsByType<T>(FindObjectsSortMode sortMode) where T : Object { return Engine.FindAll<T>(false).ToArray(); }
@@ -173,12 +172,8 @@ namespace UnityEngine
         public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
         public bool CompareTag(string tag) { return gameObject.CompareTag(tag); }
         public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
-        public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
-        public T[] GetComponents<T>() { return gameObject.GetComponents<T>(); }
         public T GetComponentInChildren<T>() { return gameObject.GetComponentInChildren<T>(); }
         public T GetComponentInChildren<T>(bool includeInactive) { return gameObject.GetComponentInChildren<T>(includeInactive); }
-        public T[] GetComponentsInChildren<T>() { return gameObject.GetComponentsInChildren<T>(); }
-        public T[] GetComponentsInChildren<T>(bool includeInactive) { return gameObject.GetComponentsInChildren<T>(includeInactive); }
         public T GetComponentInParent<T>() { return gameObject.GetComponentInParent<T>(); }
     }
 
@@ -202,10 +197,6 @@ namespace UnityEngine
     public class MonoBehaviour : Behaviour
     {
         public Coroutine StartCoroutine(IEnumerator routine) { return Engine.StartCoroutine(this, routine); }
-        public Coroutine StartCoroutine(string methodName)
-        {
-            return StartCoroutine((IEnumerator)Engine.FindMethod(GetType(), methodName).Invoke(this, null));
-        }
         public void StopCoroutine(Coroutine routine) { Engine.StopCoroutine(routine); }
         public void StopCoroutine(IEnumerator routine) { Engine.StopCoroutine(routine); }
         public void StopAllCoroutines() { Engine.StopCoroutines(this); }

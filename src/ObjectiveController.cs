@@ -105,8 +105,8 @@ public class ObjectiveController : MonoBehaviour
             }
             return;
         }
-        // TICKET: No assigned case yet.
-        if (!hasRandomCase && !hasMainPatient)
+        // TICKET: No assigned case yet (the shelter stage has none and keeps its own objectives).
+        if (!hasRandomCase && !hasMainPatient && WestGameState.Instance.currentStage != WestGameState.MainStage.Shelter)
         {
             SetObjective("");
             return;

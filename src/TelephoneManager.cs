@@ -147,7 +147,9 @@ public class TelephoneManager : MonoBehaviour
         if(patientInfo != null)
             patientInfo.Hide();
 
-        PostgameFlowManager.Instance.StartTreatment();
+        // The form at the reception desk starts the treatment once it is submitted, closed or cancelled.
+        if(registrationCanvas != null)
+            registrationCanvas.SetActive(true);
     }
     /// <summary>
     /// Rings, shows the incoming-call panel for 2 seconds, then hides it and points the player to

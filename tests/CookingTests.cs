@@ -248,8 +248,9 @@ public class CookingTests : GameTests
     }
 
     [Fact]
-    public void TheDogStagesContinueAdvancesTheStoryToTheShelterAndLoadsIt()
+    public void TheDogStagesContinueAdvancesTheStoryToTheShelterAndItsCheckpointResumesAtTheShelterObjective()
     {
+        string save;
         using (var game = LobbyAfterCase(WestGameState.StoryPhase.DogMainStage, WestGameState.MainStage.Dog))
         {
             WestGameState state = WestGameState.Instance;
@@ -261,6 +262,18 @@ public class CookingTests : GameTests
             Assert.Equal(WestGameState.MainStage.Shelter, state.currentStage);
             Assert.Equal(AnimalType.Dog, state.lastPrerequisiteAnimal);
             Assert.Contains("\"mainStage\": " + (int)WestGameState.MainStage.Shelter, Save(game));
+            Assert.Equal("Objective:\nMeet the rescued animals at the Community Shelter.", Text("ObjectiveText"));
+            save = Save(game);
+        }
+        using (var game = new Game())
+        {
+            File.WriteAllText(Path.Combine(game.dataDir, "save.json"), save);
+            game.Do("scene Chapter Selection", "frames 1", "click SavedGameButton", "wait 3");
+            Assert.Equal("Lobby", game.Scene);
+            Assert.Equal("Objective:\nGo to the Community Shelter.", Text("ObjectiveText"));
+            Assert.Null(Host.Named("CaseCompletePanel"));
+            Assert.Null(Host.Named("NewCasePanel"));
+            Assert.Null(Host.Named("CaseDescriptionPanel"));
         }
     }
 

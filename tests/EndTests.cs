@@ -14,10 +14,10 @@ public class EndTests : GameTests
         return game;
     }
 
-    /// <summary>The ringing call answered at the telephone and the patient sent to treatment.</summary>
+    /// <summary>The ringing call answered at the telephone and the patient sent to treatment by cancelling its form.</summary>
     static void AnswerAndTreat(Game game)
     {
-        game.Do("wait 2", "goto Telephone", "press F", "click PatientInfoButton", "click ContinueButton", "frames 1");
+        game.Do("wait 2", "goto Telephone", "press F", "click PatientInfoButton", "click ContinueButton", "click CancelButton", "frames 1");
     }
 
     /// <summary>What the treatment scene's continue does, then the meal cooked and Continue pressed.</summary>
@@ -151,7 +151,12 @@ public class EndTests : GameTests
             game.Do("click PatientInfoButton");
             Assert.Equal(call.animalName, Text("NameText"));
             Assert.Equal(call.animalName, State.currentPatient.animalName);
-            game.Do("click ContinueButton", "frames 1");
+            game.Do("click ContinueButton", "type AnimalNameField " + call.animalName, "type AgeField 2.5", "type WeightField 3", "click SubmitButton");
+            Assert.Equal("PostGame", game.Scene);
+            Assert.True(Active("RegistrationPanel"));
+            Assert.Contains("Invalid age input: 2.5", game.log);
+            game.Do("type AgeField 2", "click SubmitButton", "frames 1");
+            Assert.Contains("Objective Updated: Objective:\nTreat the patient.", game.log);
             Assert.Equal(call.caseType == WestGameState.CaseType.Emotional ? "Emotionally Disturbed" : "PhysicalCaseScene", game.Scene);
 
             CookAndReturn(game);
@@ -226,9 +231,14 @@ public class EndTests : GameTests
             Assert.Contains("text WeeksText: 4", screen);
             Assert.Contains("text FinalRatingText: Excellent", screen);
 
+            // The menu's fresh game state starts a new game: its first call draws a case.
             game.Do("click ReturnToMenuButton", "frames 1");
             Assert.Equal("Main Menu", game.Scene);
-            Assert.True(WestGameState.Instance == null);
+            Assert.False(State.isPostgame);
+            game.Do("click PlayButton", "click NewGameButton", "wait 30.1", "click PhoneButton", "click AnswerCallButton", "frames 1");
+            Assert.Equal("Lobby", game.Scene);
+            Assert.Contains(State.currentPatient, NPCaseDatabase.Instance.allCases);
+            Assert.True(Active("NewCasePanel"));
         }
     }
 

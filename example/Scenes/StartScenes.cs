@@ -82,6 +82,7 @@ public static partial class Scenes
     static void MainMenu()
     {
         Transform canvas = Canvas();
+        Build.Add<WestGameState>("WestGameState"); // a fresh state after the final summary destroys it; else the copy destroys itself
         var loader = Build.Add<BirdSceneLoader>("BirdSceneLoader");
         Build.Button("PlayButton", canvas, () => loader.LoadScene("Chapter Selection"));
 

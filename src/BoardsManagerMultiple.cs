@@ -987,6 +987,10 @@ public class BoardsManagerMultiple : MonoBehaviour
     // ----------------------------------
     public void SelectTile(Tile tile)
     {
+        // Once the time is up, a click changes nothing until Retry reloads the board.
+        GameTimer timer = FindFirstObjectByType<GameTimer>();
+        if (timer != null && timer.TimeIsUp)
+            return;
         LastInteractionTime = Time.time;
         // Strength row selection takes priority, and it runs even during a swap.
         if (TryHandleStrengthSelection(tile))
@@ -1123,6 +1127,10 @@ public class BoardsManagerMultiple : MonoBehaviour
 
         isComplete = true;
         SetWestGameStateAfterCompletion();
+        // A finished board stops its clock, so TIME'S UP never shows over the completion panels.
+        GameTimer timer = FindFirstObjectByType<GameTimer>();
+        if (timer != null)
+            timer.StopTimer();
 
         if (stageCompletePanel != null)
             stageCompletePanel.SetActive(true);

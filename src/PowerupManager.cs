@@ -40,10 +40,9 @@ public class PowerupManager : MonoBehaviour
 
         if (WestGameState.Instance != null &&
             WestGameState.Instance.isPostgame &&
-            WestGameState.Instance.currentEnvironment == EnvironmentManager.EnvironmentType.Pollution)
+            WestGameState.Instance.currentEnvironment == EnvironmentManager.EnvironmentType.Heatwave)
         {
-            // Postgame pollution raises the threshold to 8, though RegisterMatch ignores matches
-            // in this mode.
+            // A postgame heatwave raises the threshold to 8.
             matchesRequired = 8;
 
             if (powerupPanel != null)
@@ -60,8 +59,8 @@ public class PowerupManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Needs all four buttons assigned. Reached only from the pollution branch of Start, so the
-    /// final block always leaves every button disabled.
+    /// Needs all four buttons assigned. Reached only from the heatwave branch of Start, so the
+    /// pollution block never applies; in pollution RegisterMatch ignores every match instead.
     /// </summary>
     void UnlockPostgamePowerups()
     {

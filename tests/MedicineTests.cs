@@ -293,6 +293,10 @@ public class MedicineTests : GameTests
             game.Do("wait 0.2");
             Assert.Contains("text TryAgainText: TIME'S UP!", game.Show());
             Assert.Contains("text TimerText: 00:00", game.Show());
+            hit = Pair(true);
+            Swap(game, hit.a, hit.b);
+            Assert.Equal("Moves: 30", Board.movesText.text);
+            Assert.Equal(0, Counted());
             game.Do("click RetryButton", "frames 2");
             Assert.Contains("text TimerText: 01:59", game.Show());
             Assert.False(Active("TryAgainPanel"));
@@ -324,14 +328,14 @@ public class MedicineTests : GameTests
     // ---- 4. powerups ----
 
     [Fact]
-    public void FiveMatchesUnlockThePowerupsTheStoryPhaseAllows()
+    public void FiveMatchesOrEightInAPostgameHeatwaveUnlockThePowerupsTheStoryPhaseAllows()
     {
-        var cases = new (WestGameState.StoryPhase phase, bool postgame, EnvironmentManager.EnvironmentType weather, string[] usable)[]
+        var cases = new (WestGameState.StoryPhase phase, bool postgame, EnvironmentManager.EnvironmentType weather, int matches, string[] usable)[]
         {
-            (WestGameState.StoryPhase.CatMainStage, false, EnvironmentManager.EnvironmentType.Heatwave, new[] { "ScoutingButton", "CalmnessButton" }),
-            (WestGameState.StoryPhase.BirdMainStage, false, EnvironmentManager.EnvironmentType.Heatwave, new string[0]),
-            (WestGameState.StoryPhase.BirdMainStage, true, EnvironmentManager.EnvironmentType.Heatwave, new[] { "StrengthButton", "AgilityButton", "ScoutingButton", "CalmnessButton" }),
-            (WestGameState.StoryPhase.CommunityShelter, true, EnvironmentManager.EnvironmentType.Pollution, null),
+            (WestGameState.StoryPhase.CatMainStage, false, EnvironmentManager.EnvironmentType.Heatwave, 5, new[] { "ScoutingButton", "CalmnessButton" }),
+            (WestGameState.StoryPhase.BirdMainStage, false, EnvironmentManager.EnvironmentType.Heatwave, 5, new string[0]),
+            (WestGameState.StoryPhase.BirdMainStage, true, EnvironmentManager.EnvironmentType.Heatwave, 8, new[] { "StrengthButton", "AgilityButton", "ScoutingButton", "CalmnessButton" }),
+            (WestGameState.StoryPhase.CommunityShelter, true, EnvironmentManager.EnvironmentType.Pollution, 8, null),
         };
         foreach (var c in cases)
             using (var game = new Game())
@@ -341,7 +345,7 @@ public class MedicineTests : GameTests
                 WestGameState.Instance.currentEnvironment = c.weather;
                 game.Do("scene P2Meloxicam", "frames 2");
                 int swaps = 0;
-                while (swaps + MatchSounds() < 5)
+                while (swaps + MatchSounds() < c.matches)
                 {
                     Assert.False(Active("PowerupPanel"));
                     var hit = Pair(true);
@@ -427,6 +431,8 @@ public class MedicineTests : GameTests
             game.Do("wait 0.2");
             Assert.False(Active("StageCompletePanel"));
             Assert.Contains("text CharacterUnlockedText: CHARACTER UNLOCKED!", game.Show());
+            game.Do("wait 120");
+            Assert.False(Active("TryAgainPanel"));
             game.Do("click ContinueButton");
             Assert.Equal("Lobby", game.Scene);
             Assert.Equal(WestGameState.MainStageProgress.Cooking, WestGameState.Instance.mainStageProgress);

@@ -84,7 +84,9 @@ public class Host
         {
             if (!button.interactable) return "not interactable: " + name + "\n";
             if (EventSystem.current != null) EventSystem.current.SetSelectedGameObject(go);
-            button.onClick.Invoke();
+            // As Unity's event system: a listener's exception is logged and the game goes on.
+            try { button.onClick.Invoke(); }
+            catch (Exception e) { Debug.LogException(e); }
             Frames(1);
             return "";
         }

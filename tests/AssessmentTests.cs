@@ -1,6 +1,7 @@
 using System.Linq;
 using TMPro;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>
@@ -121,15 +122,30 @@ public class AssessmentTests : GameTests
     }
 
     [Fact]
+    public void StartCaseOnTheLobbyClipboardAssessesTheStagesPatient()
+    {
+        using (var game = Patient(WestGameState.MainStage.Bird, "Lobby"))
+        {
+            game.Do("click ClipboardButton", "click StartCaseButton");
+            Assert.Equal("PatientAssessment", game.Scene);
+            Assert.Equal("Rio (Bird), Age: 8", Object.FindObjectsByType<PatientData>(FindObjectsSortMode.None).Single().GetPatientSummary());
+
+            Drag(game, "RapidTestTool", "Mouse X", -1);
+            Drag(game, "MagnifierTool", "Mouse X", 1);
+            game.Do("wait 2.1");
+            Assert.StartsWith("ASSESSMENT RESULT\n\nPatient: Rio\n", Text("ResultText"));
+        }
+    }
+
+    [Fact]
     public void MagnifierReadsOnlyTheFirstAreaItTouchesSkippingEmptyAndRepeatedPieces()
     {
         using (var game = new Game())
         {
             State.currentStage = WestGameState.MainStage.Rabbit;
+            // The scene's data, set at its load, before StageManager's Start splits it onto the areas.
+            SceneManager.sceneLoaded += (s, m) => Object.FindFirstObjectByType<StageManager>().stages[1].observations[0] = "Swollen hind joints;;Swollen hind joints;Limping;";
             game.Do("scene DogAssessment");
-            // The scene's data, set before StageManager's Start splits it onto the areas.
-            Object.FindFirstObjectByType<StageManager>().stages[1].observations[0] = "Swollen hind joints;;Swollen hind joints;Limping;";
-            game.Do("frames 1");
             Assert.Equal(new[] { "RabbitModel" }, Object.FindObjectsByType<PatientData>(FindObjectsSortMode.None).Select(p => p.name));
 
             // Across the first area, the body and the second area in one drag.

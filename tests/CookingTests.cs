@@ -41,6 +41,32 @@ public class CookingTests : GameTests
         }
     }
 
+    /// <summary>Half a second walking forward (1) or back (-1).</summary>
+    static void Walk(Game game, int way) { game.Do("axis Vertical " + way, "frames 30", "axis Vertical 0"); }
+
+    [Fact]
+    public void WalkingAwayFromAnIngredientOrTheStationLeavesItAndWalkingBackReachesIt()
+    {
+        using (var game = Kitchen())
+        {
+            game.Do("goto Seeds");
+            Walk(game, -1);
+            game.Do("press F");
+            Assert.False(InventoryManager.Instance.HasIngredient("Seeds"));
+            Walk(game, 1);
+            game.Do("press F");
+            Assert.True(InventoryManager.Instance.HasIngredient("Seeds"));
+
+            game.Do("goto CookingStation");
+            Walk(game, -1);
+            game.Do("press C");
+            Assert.DoesNotContain("CookingMessage", game.Show());
+            Walk(game, 1);
+            game.Do("press C");
+            Assert.Contains("text CookingMessage: Please select a recipe first!", game.Show());
+        }
+    }
+
     [Fact]
     public void CookingNeedsARecipeAndItsIngredientsAndSpaceInTheZoneCooksTheDish()
     {
@@ -151,7 +177,7 @@ public class CookingTests : GameTests
             Assert.Equal(1, state.pgtotalAnimalsHealed);
             Assert.Equal(0, state.pgPatientsRemaining);
             Assert.False(state.pgShiftStarted);
-            Assert.True(state.pgReturningFromCooking);
+            Assert.False(Active("PostgameUnlockedPanel")); // PostGame took it as a return from cooking
             Assert.Empty(state.completedCases);
             Assert.Equal(WestGameState.PrerequisiteStage.None, state.prerequisiteStage);
         }

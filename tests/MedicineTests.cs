@@ -271,9 +271,8 @@ public class MedicineTests : GameTests
     {
         using (var game = new Game())
         {
-            game.Do("scene P2Doxycycline");
-            Object.FindFirstObjectByType<MoleculeBoardSpawner>().boardPrefab.maxMoves = 1;
-            game.Do("frames 2");
+            UnityEngine.SceneManagement.SceneManager.sceneLoaded += (s, m) => Object.FindFirstObjectByType<MoleculeBoardSpawner>().boardPrefab.maxMoves = 1;
+            game.Do("scene P2Doxycycline", "frames 1");
             var hit = Pair(true);
             Swap(game, hit.a, hit.b);
             Assert.Contains("text TryAgainText: OUT OF MOVES! / You were unable to complete the medicine.", game.Show());

@@ -115,6 +115,17 @@ public class StartTests
     }
 
     [Fact]
+    public void ALoadedSceneHasRunItsStartBeforeTheNextCommand()
+    {
+        using (var game = new Game())
+        {
+            game.Do("scene Main Menu", "press F5", "click PlayButton");
+            Assert.Equal("", game.Do("click SavedGameButton"));
+            Assert.Equal("BootstrapScene", game.Scene);
+        }
+    }
+
+    [Fact]
     public void LoadWithoutASaveFallsBackAndAnUnknownPatientIsSkipped()
     {
         using (var game = new Game())
@@ -190,12 +201,12 @@ public class StartTests
             Assert.Equal("Chapter Selection", game.Scene);
             List<AudioClip> clicks = ButtonSound.Instance.GetComponent<AudioSource>().playedOneShots;
             int pressed = 0;
+            Button[] buttons = null;
+            SceneManager.sceneLoaded += (s, m) => buttons = UnityEngine.Object.FindObjectsByType<Button>(FindObjectsInactive.Include, FindObjectsSortMode.None);
             for (int i = 0; i < Engine.sceneCount; i++)
             {
                 game.host.quit = false;
                 SceneManager.LoadScene(i);
-                game.Do("frames 1");
-                Button[] buttons = UnityEngine.Object.FindObjectsByType<Button>(FindObjectsInactive.Include, FindObjectsSortMode.None);
                 game.Do("frames 1");
                 foreach (Button b in buttons.Where(b => b != null))
                 {

@@ -22,8 +22,7 @@ public static partial class Scenes
     static void Cooking()
     {
         Transform canvas = Canvas();
-        var player = Build.Box<BoxCollider>("Player", new Vector3(0, 0, -10), Vector3.one, false);
-        player.tag = "Player";
+        WalkingPlayer().transform.localPosition = new Vector3(0, 0, -10);
 
         Build.Add<InventoryManager>("InventoryManager");
         var requirements = Build.Add<RecipeRequirementManager>("RecipeRequirementManager");

@@ -25,8 +25,8 @@ public static partial class Scenes
     static void LobbyScenes()
     {
         Engine.AddScene("Lobby", Lobby);
-        // Loaded only by LobbyManager.StartCase, which no lobby button calls: cases start through CaseSpawner.
-        Engine.AddScene("PatientAssessment", () => { });
+        // The clipboard's Start Case: the assessment of the current stage's patient (the Shelter, with none, gets the last table).
+        Engine.AddScene("PatientAssessment", () => Assessment((WestGameState.MainStage)Mathf.Min((int)WestGameState.Instance.currentStage, Findings.Length - 1)));
     }
 
     static void Lobby()
@@ -62,6 +62,7 @@ public static partial class Scenes
         info.clipboardBehaviorText = Build.Text("ClipboardBehavior", clip);
         info.clipboardRecommendationText = Build.Text("ClipboardRecommendation", clip);
         Build.Button("CloseClipboardButton", clip, lobby.ClosePanels);
+        Build.Button("StartCaseButton", clip, lobby.StartCase);
         Build.Button("ClipboardButton", canvas, lobby.OpenClipboard);
 
         var intro = Build.Add<LobbyCaseIntro>("LobbyCaseIntro");

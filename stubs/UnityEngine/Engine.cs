@@ -62,12 +62,7 @@ namespace UnityEngine
             Time.Advance(dt);
             Input.BeginFrame();
             MouseMessages();
-            foreach (var b in Behaviours().Where(b => b.isActiveAndEnabled && !started.Contains(b)).ToList())
-            {
-                if (!b.isActiveAndEnabled || started.Contains(b)) continue;
-                started.Add(b);
-                Send(b, "Start");
-            }
+            StartPending();
             Triggers();
             foreach (var b in Behaviours().Where(b => started.Contains(b)).ToList())
                 if (!b.destroyed && b.isActiveAndEnabled) Send(b, "Update");
@@ -82,7 +77,18 @@ namespace UnityEngine
                 Send(inv.target, inv.method);
             }
             FlushDestroys();
-            if (pendingScene >= 0) { int s = pendingScene; pendingScene = -1; LoadNow(s); }
+            // A scene loaded now runs its Starts before the host's next command, as in Unity before its first frame.
+            if (pendingScene >= 0) { int s = pendingScene; pendingScene = -1; LoadNow(s); StartPending(); FlushDestroys(); }
+        }
+
+        static void StartPending()
+        {
+            foreach (var b in Behaviours().Where(b => b.isActiveAndEnabled && !started.Contains(b)).ToList())
+            {
+                if (!b.isActiveAndEnabled || started.Contains(b)) continue;
+                started.Add(b);
+                Send(b, "Start");
+            }
         }
 
         static void FlushDestroys()

@@ -294,7 +294,7 @@ public class MedicineTests : GameTests
             Assert.Contains("text TimerText: 00:00", game.Show());
             hit = Pair(true);
             Swap(game, hit.a, hit.b);
-            Assert.Equal("Moves: 30", Board.movesText.text);
+            Assert.Equal("Moves: 1", Board.movesText.text);
             Assert.Equal(0, Counted());
             game.Do("click RetryButton", "frames 2");
             Assert.Contains("text TimerText: 01:59", game.Show());

@@ -170,6 +170,18 @@ public class EndTests : GameTests
     }
 
     [Fact]
+    public void AButtonWhoseHandlerThrowsIsLoggedAndTheNextCommandRuns()
+    {
+        using (var game = FirstShift())
+        {
+            // A declined call leaves no patient, so the patient info's handler throws.
+            game.Do("click DeclineCallButton", "wait 2", "goto Telephone", "press F", "click PatientInfoButton", "frames 1");
+            Assert.Contains(game.log, line => line.StartsWith("System.NullReferenceException") && line.Contains("TelephoneManager.ShowPatientInfo"));
+            Assert.Equal("PostGame", game.Scene);
+        }
+    }
+
+    [Fact]
     public void EveryPostgameCaseGoesToItsMedicineSceneFirstElseItsEmotionalOrPhysicalScene()
     {
         using (var game = new Game())

@@ -135,19 +135,6 @@ public class LobbyTests : GameTests
     }
 
     [Fact]
-    public void AButtonWhoseHandlerThrowsIsLoggedAndTheNextCommandRuns()
-    {
-        using (var game = new Game())
-        {
-            game.Do("scene Lobby");
-            Host.Named("PhoneButton").GetComponent<UnityEngine.UI.Button>().onClick.AddListener(() => throw new System.InvalidOperationException("broken handler"));
-            game.Do("click PhoneButton", "click AnswerCallButton");
-            Assert.Contains(game.log, line => line.StartsWith("System.InvalidOperationException: broken handler"));
-            Assert.Equal(WestGameState.PrerequisiteStage.CaseIntro, State.prerequisiteStage);
-        }
-    }
-
-    [Fact]
     public void DeskStoresAWellFormedPatientAndKeepsTheFormOnBadAgeOrWeight()
     {
         using (var game = CaseInLobby("BirdEmotionalCase"))

@@ -140,8 +140,11 @@ public class AbilityManager : MonoBehaviour
         calmnessButton.interactable = false;
         scoutingButton.interactable = false;
 
-        // This is reached only when the postgame branch is skipped; WestGameState.Instance is
-        // dereferenced here without the null check used above.
+        // This is reached only when the postgame branch is skipped; with no game state every
+        // ability stays disabled.
+        if (WestGameState.Instance == null)
+            return;
+
         switch (WestGameState.Instance.currentStoryPhase)
         {
             // Unlocks build up by phase: Rabbit gives scouting, Cat adds calmness, Dog adds

@@ -107,6 +107,12 @@ public class CookingMinigame : MonoBehaviour
 
         Debug.Log("Recipe: " + recipe);
 
+        // The cooking loop stops before the result sound starts, since Stop also ends one-shots.
+        if (audioSource != null)
+        {
+            audioSource.Stop();
+        }
+
         if (success)
         {
 
@@ -150,11 +156,6 @@ public class CookingMinigame : MonoBehaviour
         // Disabling the object stops Update, so the minigame ends here until StartCooking runs
         // again.
         gameObject.SetActive(false);
-        
-        if (audioSource != null)
-        {
-            audioSource.Stop();
-        }
     }
 
     void ShowFood(string recipe)

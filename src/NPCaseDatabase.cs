@@ -210,7 +210,7 @@ public class NPCaseDatabase : MonoBehaviour
                 )
             ];
                 WestGameState.Instance
-                    .completedPostgameCases.Add(chosen);
+                    .completedCases.Add(chosen);
             return chosen;
     }
 
@@ -315,6 +315,13 @@ if (filtered.Count == 0)
 
         filtered.Add(c);
     }
+}
+
+// When every case is done, the done list is cleared and any case is allowed again.
+if (filtered.Count == 0)
+{
+    WestGameState.Instance.completedPostgameCases.Clear();
+    filtered = postgameCases.FindAll(c => c != null);
 }
 
 NewPatientCaseData chosen =

@@ -137,11 +137,10 @@ public class NewPatientCaseManager : MonoBehaviour
             clipboardOwnerText.text = "Owner: " + data.ownerName;
         }
 
-        // These two log lines read gameObject on both owner texts without a null check. If either
-        // text is unassigned, this throws even though the owner assignments above were guarded,
-        // and species and weight on the clipboard are then never filled.
-        Debug.Log("Clipboard Owner Object = " + clipboardOwnerText.gameObject.name);
-        Debug.Log("Folder Owner Object = " + ownerText.gameObject.name);
+        if (clipboardOwnerText != null)
+            Debug.Log("Clipboard Owner Object = " + clipboardOwnerText.gameObject.name);
+        if (ownerText != null)
+            Debug.Log("Folder Owner Object = " + ownerText.gameObject.name);
 
         if (clipboardSpeciesText != null)
             clipboardSpeciesText.text = "Species: " + data.species;

@@ -92,9 +92,8 @@ public class PatientAssessmentManager : MonoBehaviour
         if (westAnnexButton != null)
             westAnnexButton.SetActive(true);
 
-        // Requires WestGameState.Instance; the null check below comes after this use.
         MainStagePatientData patient =
-            WestGameState.Instance.currentMainPatient;
+            WestGameState.Instance?.currentMainPatient;
 
         if (patient != null &&
             patient.assessmentResult != null &&
@@ -114,7 +113,7 @@ public class PatientAssessmentManager : MonoBehaviour
         }
 
         // Marks the per-animal flag in ObjectiveProgress for the current stage.
-        switch (WestGameState.Instance.currentStage)
+        switch (WestGameState.Instance?.currentStage)
         {
             case
                 WestGameState.MainStage.Bird:
@@ -161,7 +160,7 @@ public class PatientAssessmentManager : MonoBehaviour
         }
 
         Debug.Log(
-            WestGameState.Instance.currentStage +
+            WestGameState.Instance?.currentStage +
             " Assessment Complete"
         );
 

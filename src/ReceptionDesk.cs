@@ -86,6 +86,11 @@ public class ReceptionDesk : MonoBehaviour
         canvas.SetActive(true);
         isOpen = true;
 
+        if (interactText != null)
+        {
+            interactText.SetActive(false);
+        }
+
         // The cursor is changed only if a PMovementLobby was found at Start.
         if (playerMovement != null)
         {

@@ -51,7 +51,7 @@ public class TelephoneManager : MonoBehaviour
         {
             patient = NPCaseDatabase.Instance.GetRandomPostgameCase(WestGameState.Instance.pgCurrentShift);
 
-        } while(WestGameState.Instance.currentPatient != null &&
+        } while(WestGameState.Instance.currentPatient != null && patient != null &&
                 patient.name == WestGameState.Instance.currentPatient.name);
 
         if(patient == null)
@@ -90,6 +90,9 @@ public class TelephoneManager : MonoBehaviour
     public void DeclineCall()
     {
         incomingCallPanel.SetActive(false);
+
+        // The ringing coroutine would otherwise point the player to a phone with no caller.
+        StopAllCoroutines();
 
         pendingPatient = null;
     }

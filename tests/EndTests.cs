@@ -174,10 +174,35 @@ public class EndTests : GameTests
     {
         using (var game = FirstShift())
         {
-            // A declined call leaves no patient, so the patient info's handler throws.
-            game.Do("click DeclineCallButton", "wait 2", "goto Telephone", "press F", "click PatientInfoButton", "frames 1");
-            Assert.Contains(game.log, line => line.StartsWith("System.NullReferenceException") && line.Contains("TelephoneManager.ShowPatientInfo"));
+            // A patient info with no name text, which ShowCase needs, makes the handler throw.
+            Object.FindFirstObjectByType<NewPatientCaseManager>().nameText = null;
+            game.Do("wait 2", "goto Telephone", "press F", "click PatientInfoButton", "frames 1");
+            Assert.Contains(game.log, line => line.StartsWith("System.NullReferenceException") && line.Contains("NewPatientCaseManager.ShowCase"));
             Assert.Equal("PostGame", game.Scene);
+        }
+    }
+
+    [Fact]
+    public void ADeclinedCallLeavesThePhoneOffAndEveryReloadRingsUntilThePoolRunsDry()
+    {
+        using (var game = FirstShift())
+        {
+            game.Do("click DeclineCallButton", "wait 2", "goto Telephone", "press F");
+            Assert.False(Active("CallerMessagePanel"));
+            Assert.DoesNotContain("TelephonePrompt", game.Show());
+
+            // Each reload of the shift rings another case; past the last one the done list starts over.
+            game.Do("press F5", "frames 1");
+            for (int i = 0; i < NPCaseDatabase.Instance.postgameCases.Count; i++) game.Do("press F9", "frames 3");
+            Assert.Contains("text IncomingCallText: Incoming call!", game.Show());
+            Assert.Single(State.completedPostgameCases);
+
+            // A pool with no case leaves the next call unrung.
+            AnswerAndTreat(game);
+            NPCaseDatabase.Instance.postgameCases.Clear();
+            CookAndReturn(game);
+            Assert.Contains("No patient available.", game.log);
+            Assert.DoesNotContain(game.log, line => line.Contains("Exception"));
         }
     }
 

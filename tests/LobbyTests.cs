@@ -59,14 +59,20 @@ public class LobbyTests : GameTests
             NewPatientCaseData left = all.First(c => c.animalType == AnimalType.Cat);
             State.lastPrerequisiteAnimal = AnimalType.Bird;
             State.completedCases.AddRange(all.Where(c => c.animalType != AnimalType.Bird && c != left));
-            for (int i = 0; i < 5; i++) Assert.Same(left, NPCaseDatabase.Instance.GetRandomCaseAny());
+            // Each pick is recorded as done, so taking it back offers it again.
+            for (int i = 0; i < 5; i++)
+            {
+                Assert.Same(left, NPCaseDatabase.Instance.GetRandomCaseAny());
+                Assert.True(State.completedCases.Remove(left));
+            }
+            Assert.Empty(State.completedPostgameCases);
 
             State.completedCases.Add(left);
             Assert.Equal(AnimalType.Bird, NPCaseDatabase.Instance.GetRandomCaseAny().animalType);
 
             State.completedCases.AddRange(all.Where(c => c.animalType == AnimalType.Bird));
-            Assert.NotNull(NPCaseDatabase.Instance.GetRandomCaseAny());
-            Assert.Empty(State.completedCases);
+            NewPatientCaseData again = NPCaseDatabase.Instance.GetRandomCaseAny();
+            Assert.Equal(new[] { again }, State.completedCases);
         }
     }
 
@@ -82,8 +88,11 @@ public class LobbyTests : GameTests
             Assert.False(Active("NewCasePanel"));
             Assert.StartsWith("Misty was rescued", Text("CaseDescriptionText"));
 
+            // A folder that leaves its owner text unassigned still fills the clipboard.
+            Object.FindFirstObjectByType<NewPatientCaseManager>().ownerText = null;
             game.Do("click AcceptCaseButton");
             Assert.Equal(WestGameState.PrerequisiteStage.CaseAccepted, State.prerequisiteStage);
+            Assert.Equal("Weight: 3.8 kg", Object.FindFirstObjectByType<NewPatientCaseManager>().clipboardWeightText.text);
             Assert.Equal("Misty", Text("FolderName"));
             Assert.Equal("Age: 3 Years", Text("FolderAge"));
             Assert.Equal("Weight: 3.8 kg", Text("FolderWeight"));

@@ -37,7 +37,7 @@ namespace UnityEngine
         }
 
         public void Play() { startedAt = Time.unscaledTime; }
-        public void Stop() { startedAt = float.NegativeInfinity; }
+        public void Stop() { startedAt = float.NegativeInfinity; oneShots.Clear(); }
         public void PlayOneShot(AudioClip clip)
         {
             if (clip == null) return;

@@ -116,8 +116,11 @@ public class MatchBoardManager : MonoBehaviour
 
     void Start()
     {
-        Debug.Log("Is Postgame: " + WestGameState.Instance.isPostgame);
-        Debug.Log("Environment: " + WestGameState.Instance.currentEnvironment);
+        if (WestGameState.Instance != null)
+        {
+            Debug.Log("Is Postgame: " + WestGameState.Instance.isPostgame);
+            Debug.Log("Environment: " + WestGameState.Instance.currentEnvironment);
+        }
         board = new ToyPiece[width, height];
         slimeBoard = new SlimeTile[width, height];
 
@@ -147,7 +150,10 @@ public class MatchBoardManager : MonoBehaviour
         typeCompleted[ToyType.Ball] = false;
         typeCompleted[ToyType.Rat] = false;
 
-        Debug.Log("Is Postgame: " + WestGameState.Instance.isPostgame);
+        if (WestGameState.Instance != null)
+        {
+            Debug.Log("Is Postgame: " + WestGameState.Instance.isPostgame);
+        }
 
         if (MatchUIManager.instance != null)
         {
@@ -1268,7 +1274,7 @@ public class MatchBoardManager : MonoBehaviour
 
     /// <summary>
     /// Round 1 gets maxMoves; Round 2 sets its own count in StartRound2Routine. FindObjectsOfType
-    /// also catches toys and slimes no longer held in the arrays.
+    /// also catches toys and slimes no longer held in the arrays, and toys that SetGameActive hid.
     /// </summary>
     void ResetGame()
     {
@@ -1287,7 +1293,7 @@ public class MatchBoardManager : MonoBehaviour
             MatchUIManager.instance.UpdateCounter(type, 0);
         }
 
-        ToyPiece[] oldToys = FindObjectsOfType<ToyPiece>();
+        ToyPiece[] oldToys = FindObjectsOfType<ToyPiece>(true);
 
         foreach (ToyPiece toy in oldToys)
         {
@@ -1378,8 +1384,8 @@ public class MatchBoardManager : MonoBehaviour
 
     /// <summary>
     /// gameStarted is cleared first so player input and toy movement stop during the 2.5 s
-    /// transition. The rebuilt board is shown while the objective panel is still up; the timer
-    /// waits for Continue.
+    /// transition. The rebuilt board is shown while the objective panel is still up; play and the
+    /// timer wait for Continue.
     /// </summary>
     IEnumerator StartRound2Routine()
     {
@@ -1457,7 +1463,8 @@ public class MatchBoardManager : MonoBehaviour
         MatchUIManager.instance.abilityPanel.SetActive(true);
         SetGameActive(true);
 
-        gameStarted = true;
+        // Swaps and toy movement wait for Continue, which clears waitingForRound2Start.
+        gameStarted = !waitingForRound2Start;
     }
 
     /// <summary>

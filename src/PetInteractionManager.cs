@@ -41,8 +41,8 @@ public class PetInteractionManager : MonoBehaviour
     private bool interactionComplete;
     private bool pettingStarted;
     /// <summary>
-    /// Runs once per session, started only when progress first reaches 1; the wait lets the Happy
-    /// animation play before the animal is destroyed.
+    /// Runs once per session, started when progress first reaches 1, or at once when there is no
+    /// patient to spawn; the wait lets the Happy animation play before the animal is destroyed.
     /// </summary>
     private IEnumerator FinishInteraction()
     {
@@ -90,7 +90,7 @@ public class PetInteractionManager : MonoBehaviour
 
     void Update()
     {
-        // Petting is only processed while a spawned animal exists, so an early return in
+        // Petting is only processed while a spawned animal exists, so a missing prefab in
         // StartPetInteraction leaves the scene idle.
         if (currentAnimal != null)
         {
@@ -99,8 +99,8 @@ public class PetInteractionManager : MonoBehaviour
     }
 
     /// <summary>
-    /// UI and cameras switch before the patient checks, so a missing state or prefab leaves the pet
-    /// view open with no animal.
+    /// UI and cameras switch before the patient checks, so a missing state or patient finishes the
+    /// session with no animal, and a missing prefab leaves the pet view open with none.
     /// </summary>
     public void StartPetInteraction()
     {
@@ -137,12 +137,14 @@ public class PetInteractionManager : MonoBehaviour
         if (WestGameState.Instance == null)
         {
             Debug.Log("WestGameState is NULL");
+            StartCoroutine(FinishInteraction());
             return;
         }
 
         if (WestGameState.Instance.currentPatient == null)
         {
             Debug.Log("Current patient is NULL");
+            StartCoroutine(FinishInteraction());
             return;
         }
 

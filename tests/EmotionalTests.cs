@@ -234,6 +234,7 @@ public class EmotionalTests : GameTests
             Assert.Equal("ROUND 1", Text("RoundObjectiveTitle"));
             Assert.Equal("Moves: 15", MatchUIManager.instance.movesText.text);
             Assert.Equal(48, Toys().Length);
+            Assert.Equal(48, Object.FindObjectsByType<ToyPiece>(FindObjectsInactive.Include, FindObjectsSortMode.None).Length);
             Assert.DoesNotContain(MatchUIManager.instance.resultPanel.transform.Cast<Transform>(), t => t.name.EndsWith("Emoji(Clone)"));
 
             game.Do("click ObjectiveContinueButton", "wait 1.1");
@@ -339,6 +340,27 @@ public class EmotionalTests : GameTests
             Assert.Equal(30, Host.Named("ResultPanel").transform.Cast<Transform>().Count(t => t.name == "HappyEmoji(Clone)"));
             Assert.True(CameraManager.instance.playerCamera.enabled);
             Assert.True(Active("ObjectiveHud"));
+        }
+    }
+
+    [Fact]
+    public void WithNoPatientTheWonSessionStillEndsWithTheWinPanelAndHandsBackControl()
+    {
+        using (var game = new Game())
+        {
+            game.Do("scene TherapyRoom", "frames 1");
+            PlayToWin(game);
+            Assert.Contains("Current patient is NULL", game.log);
+            game.Do("wait 2.1");
+            Assert.False(Active("PettingCanvas"));
+            Assert.Equal("Animal is Comforted!", Text("ResultTitle"));
+            Assert.True(Active("ContinueButton"));
+            Assert.True(CameraManager.instance.playerCamera.enabled);
+            Assert.True(Active("ObjectiveHud"));
+
+            Vector3 start = GameObject.FindGameObjectWithTag("Player").transform.position;
+            game.Do("axis Vertical 1", "frames 30", "axis Vertical 0");
+            Assert.NotEqual(start, GameObject.FindGameObjectWithTag("Player").transform.position);
         }
     }
 

@@ -58,6 +58,9 @@ public class BoardsManagerMultiple : MonoBehaviour
     // Powerup - Strength
     private bool awaitingStrengthRowSelect = false;
 
+    // Powerup - Calmness: set while it has the game slowed
+    private bool calmnessSlowed = false;
+
     // Powerup Manager
     public PowerupManager powerupManager;
 
@@ -174,9 +177,9 @@ public class BoardsManagerMultiple : MonoBehaviour
 
         yield return new WaitForSeconds(0.3f);
 
-        // RefillBoard is called once, without starting CheckMatchesCoroutine, so a match the
-        // refill creates is not resolved automatically.
+        // A match the refill creates is resolved by the same chain check a swap runs.
         RefillBoard();
+        StartCoroutine(CheckMatchesCoroutine());
     }
 
     // ---------------------------------
@@ -236,6 +239,9 @@ public class BoardsManagerMultiple : MonoBehaviour
         // restore scale
         foreach (Element e in elements)
             e.transform.localScale /= 0.8f;
+
+        // A match the shuffle forms is resolved by the same chain check a swap runs.
+        StartCoroutine(CheckMatchesCoroutine());
     }
 
     // ------------------------------
@@ -298,8 +304,8 @@ public class BoardsManagerMultiple : MonoBehaviour
     }
 
     /// <summary>
-    /// The element references are read only at the start. If either element is destroyed during the
-    /// pulse, the transforms stored here become invalid.
+    /// The element references are read only at the start. An element that a match destroys during
+    /// the pulse is no longer touched, and the other one is still restored.
     /// </summary>
     private IEnumerator HighlightTiles(Tile a, Tile b)
     {
@@ -330,21 +336,26 @@ public class BoardsManagerMultiple : MonoBehaviour
 
         float pulseScale = 1.35f;
 
-        for (int i = 0; i < 3; i++)
+        // Three pulses over scoutHighlightDuration.
+        for (int i = 0; i < 3 && transA != null && transB != null; i++)
         {
             transA.localScale = originalScaleA * pulseScale;
             transB.localScale = originalScaleB * pulseScale;
 
-            yield return new WaitForSeconds(0.15f);
+            yield return new WaitForSeconds(scoutHighlightDuration / 6f);
 
-            transA.localScale = originalScaleA;
-            transB.localScale = originalScaleB;
+            if (transA != null)
+                transA.localScale = originalScaleA;
+            if (transB != null)
+                transB.localScale = originalScaleB;
 
-            yield return new WaitForSeconds(0.15f);
+            yield return new WaitForSeconds(scoutHighlightDuration / 6f);
         }
 
-        rendA.material.color = originalA;
-        rendB.material.color = originalB;
+        if (rendA != null)
+            rendA.material.color = originalA;
+        if (rendB != null)
+            rendB.material.color = originalB;
     }
 
     // ------------------------------
@@ -381,11 +392,13 @@ public class BoardsManagerMultiple : MonoBehaviour
         // The slowdown is global. Every scaled WaitForSeconds and every Element lerp runs at half
         // speed for 5 real seconds.
         Time.timeScale = 0.5f;
+        calmnessSlowed = true;
 
         yield return new WaitForSecondsRealtime(5f);
 
         // This sets timeScale to 1 unconditionally, not back to whatever value it had before.
         Time.timeScale = 1f;
+        calmnessSlowed = false;
 
         // fade out
         t = 0f;
@@ -399,6 +412,13 @@ public class BoardsManagerMultiple : MonoBehaviour
         }
 
         calmnessFlash.gameObject.SetActive(false);
+    }
+
+    // The coroutine dies with the board, so a slowdown still running then is ended here.
+    private void OnDestroy()
+    {
+        if (calmnessSlowed)
+            Time.timeScale = 1f;
     }
 
     // Expose the board dictionary for agility powerup
@@ -987,9 +1007,9 @@ public class BoardsManagerMultiple : MonoBehaviour
     // ----------------------------------
     public void SelectTile(Tile tile)
     {
-        // Once the time is up, a click changes nothing until Retry reloads the board.
+        // Once the time or the moves are up, a click changes nothing until Retry reloads the board.
         GameTimer timer = FindFirstObjectByType<GameTimer>();
-        if (timer != null && timer.TimeIsUp)
+        if (movesRemaining <= 0 || (timer != null && timer.TimeIsUp))
             return;
         LastInteractionTime = Time.time;
         // Strength row selection takes priority, and it runs even during a swap.
@@ -1032,9 +1052,13 @@ public class BoardsManagerMultiple : MonoBehaviour
 
     IEnumerator SwapTiles(Tile a, Tile b)
     {
+        // A tile is empty while the board refills after a removal or a shuffle, and has nothing to
+        // swap then.
+        if (a.IsEmpty() || b.IsEmpty())
+            yield break;
+
         isSwapping = true;
 
-        // An empty tile produces a null element here, and the MoveTo calls below would then fail.
         Element elementA = a.CurrentElement;
         Element elementB = b.CurrentElement;
 
@@ -1063,9 +1087,10 @@ public class BoardsManagerMultiple : MonoBehaviour
             movesRemaining--;
             UpdateMovesUI();
 
-            // This checks the win against counts from before RemoveMatches runs. A last move that
-            // would reach the goal still ends the game as out of moves, and its matches are not
-            // counted.
+            // RemoveMatches counts this move's matches before the win is checked, so a last move
+            // that reaches the goals wins.
+            RemoveMatches(matches);
+
             if (movesRemaining <= 0 && !CheckWin())
             {
                 GameTimer timer = FindFirstObjectByType<GameTimer>();
@@ -1088,8 +1113,6 @@ public class BoardsManagerMultiple : MonoBehaviour
 
             // register 1 successful match
             powerupManager?.RegisterMatch();
-
-            RemoveMatches(matches);
 
             yield return new WaitForSeconds(0.25f);
 

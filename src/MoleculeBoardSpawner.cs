@@ -91,6 +91,12 @@ public class MoleculeBoardSpawner : MonoBehaviour
     {
         foreach (BoardsManagerMultiple board in spawnedBoards)
         {
+            if (hintManager != null)
+                hintManager.boardsManagers.Remove(board);
+
+            if (powerupManager != null)
+                powerupManager.boardsManagers.Remove(board);
+
             if (board != null)
             {
                 // DestroyImmediate lets clearing work from the editor context menu, where deferred

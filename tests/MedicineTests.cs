@@ -274,12 +274,15 @@ public class MedicineTests : GameTests
             UnityEngine.SceneManagement.SceneManager.sceneLoaded += (s, m) => Object.FindFirstObjectByType<MoleculeBoardSpawner>().boardPrefab.maxMoves = 1;
             game.Do("scene P2Doxycycline", "frames 1");
             var hit = Pair(true);
-            Swap(game, hit.a, hit.b);
+            Swap(game, hit.a, hit.b, () => Active("TryAgainPanel"));
             Assert.Contains("text TryAgainText: OUT OF MOVES! / You were unable to complete the medicine.", game.Show());
-            Assert.Equal(0, Counted());
+            int counted = Counted();
+            Assert.Equal(Board.Board.Values.Count(t => t.IsEmpty()), counted);
             string clock = Object.FindFirstObjectByType<GameTimer>().timerText.text;
-            game.Do("wait 2");
+            hit = Pair(true);
+            game.Do(At(hit.a), At(hit.b), "wait 2");
             Assert.Equal(clock, Object.FindFirstObjectByType<GameTimer>().timerText.text);
+            Assert.Equal(counted, Counted());
 
             BoardsManagerMultiple old = Board;
             game.Do("click RetryButton", "frames 2");
@@ -298,6 +301,21 @@ public class MedicineTests : GameTests
             Assert.Equal(0, Counted());
             game.Do("click RetryButton", "frames 2");
             Assert.Contains("text TimerText: 01:59", game.Show());
+            Assert.False(Active("TryAgainPanel"));
+        }
+    }
+
+    [Fact]
+    public void ALastMoveThatReachesTheGoalsWinsInsteadOfRunningOutOfMoves()
+    {
+        // Seed 2 reaches Fenbendazole's goals with the match of its fourth move.
+        using (var game = new Game(2))
+        {
+            UnityEngine.SceneManagement.SceneManager.sceneLoaded += (s, m) => Object.FindFirstObjectByType<MoleculeBoardSpawner>().boardPrefab.maxMoves = 4;
+            game.Do("scene P2Fenbendazole", "frames 2");
+            Play(game, () => Active("StageCompletePanel") || Active("TryAgainPanel"));
+            Assert.Equal("Moves: 0", Board.movesText.text);
+            Assert.True(Active("StageCompletePanel"));
             Assert.False(Active("TryAgainPanel"));
         }
     }
@@ -380,10 +398,12 @@ public class MedicineTests : GameTests
             Tile picked = Board.Board.Values.First(t => t.R == 0);
             List<Element> row = Board.Board.Values.Where(t => t.R == 0).Select(t => t.CurrentElement).ToList();
             List<Element> others = Board.Board.Values.Where(t => t.R != 0).Select(t => t.CurrentElement).ToList();
-            game.Do(At(picked), "wait 1.5");
+            game.Do(At(picked), "wait 0.8");
             Assert.All(row, e => Assert.True(e == null));
             Assert.Equal(counted + row.Count, Counted());
             Assert.All(Board.Board.Values, t => Assert.False(t.IsEmpty()));
+            Settle(game);
+            Assert.Equal(0, StandingMatches());
             Play(game, () => false, 5);
             Assert.False(Active("PowerupPanel"));
 
@@ -392,6 +412,8 @@ public class MedicineTests : GameTests
             game.Do("click AgilityButton", "wait 0.5");
             Assert.Equal(placed.Values.OrderBy(e => e.GetInstanceID()), Board.Board.Values.Select(t => t.CurrentElement).OrderBy(e => e.GetInstanceID()));
             Assert.Contains(Board.Board.Values, t => placed[t] != t.CurrentElement);
+            Settle(game);
+            Assert.Equal(0, StandingMatches());
 
             Unlocked(game);
             game.Do("click ScoutingButton", "frames 1");
@@ -407,6 +429,24 @@ public class MedicineTests : GameTests
             Assert.Equal(0.5f, Time.timeScale);
             game.Do("wait 0.3");
             Assert.Equal(1f, Time.timeScale);
+        }
+    }
+
+    [Fact]
+    public void ASwapClickedWhileTheShuffleHasEmptiedTheTilesIsIgnored()
+    {
+        using (var game = new Game())
+        {
+            MainStagePatient(WestGameState.MedicineStage.Meloxicam, WestGameState.StoryPhase.CommunityShelter);
+            Unlocked(game);
+            Tile first = Board.Board.Values.First();
+            game.Do("click AgilityButton", At(first), At(Board.GetNeighbors(first)[0]));
+            Settle(game);
+            Assert.DoesNotContain(game.log, line => line.Contains("NullReferenceException"));
+            string moves = Board.movesText.text;
+            var hit = Pair(true);
+            Swap(game, hit.a, hit.b);
+            Assert.NotEqual(moves, Board.movesText.text);
         }
     }
 

@@ -403,15 +403,6 @@ public class MatchBoardManager : MonoBehaviour
         moves--;
         MatchUIManager.instance.UpdateMoves(moves);
 
-        // The lose check runs before the match check, so the swap that spends the last move is not
-        // scored.
-        if (moves <= 0)
-        {
-            LoseGame();
-            selectedPiece = null;
-            return;
-        }
-
         // Both pieces are tested because either one may land in a line.
         bool isValidMove = HasMatchAt(selectedPiece) || HasMatchAt(piece);
 
@@ -433,6 +424,14 @@ public class MatchBoardManager : MonoBehaviour
 
         selectedPiece.SetSelected(false);
         selectedPiece = null;
+
+        // The lose check runs after the match check, so the swap that spends the last move is
+        // scored. A scoring last move is lost only when its cascade ends, in
+        // ResolveMatchesRoutine, and not if it finished the round.
+        if (moves <= 0 && isResolvingMatches == false)
+        {
+            LoseGame();
+        }
     }
 
     /// <summary>
@@ -860,6 +859,11 @@ public class MatchBoardManager : MonoBehaviour
         isResolvingMatches = false;
 
         CheckBoardForMatches();
+
+        if (moves <= 0 && gameStarted && isResolvingMatches == false)
+        {
+            LoseGame();
+        }
     }
 
     /// <summary>

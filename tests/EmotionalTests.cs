@@ -244,6 +244,30 @@ public class EmotionalTests : GameTests
         }
     }
 
+    [Fact]
+    public void TheLastMoveIsScoredAndLosesOnlyWhenItLeavesTheRoundUnfinished()
+    {
+        using (var game = Therapy())
+        {
+            StartRound(game);
+            Board.moves = 1;
+            Swap(game, Swaps()[0]);
+            Assert.Equal("Animal is stressed.", Text("ResultTitle"));
+            var ui = MatchUIManager.instance;
+            Assert.True(new[] { ui.fishText, ui.carrotText, ui.ballText, ui.ratText }.Sum(t => int.Parse(t.text.Split(' ', '/')[1])) >= 3);
+        }
+        using (var game = Therapy())
+        {
+            Board.matchesNeededPerToy = 1;
+            Board.maxHearts = 1;
+            StartRound(game);
+            Board.moves = 1;
+            Swap(game, Swaps()[0]);
+            Assert.Equal("ROUND 2 STARTING...", Text("RoundTransitionText"));
+            Assert.False(Active("ResultPanel"));
+        }
+    }
+
     [Theory]
     [InlineData(WestGameState.StoryPhase.BirdMainStage, false, EnvironmentManager.EnvironmentType.Heatwave, "")]
     [InlineData(WestGameState.StoryPhase.RabbitPrereq, false, EnvironmentManager.EnvironmentType.Heatwave, "Scouting")]

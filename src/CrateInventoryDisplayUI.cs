@@ -1,6 +1,5 @@
 using UnityEngine;
 using TMPro;
-using UnityEngine;
 
 /// <summary>
 /// Shows raw part counts and crafted aid counts for the crate inventory, rebuilt every frame from

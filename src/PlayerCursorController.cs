@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine;
 
 /// <summary>
 /// Space moves the cursor up and releasing it lets the cursor fall. It stays within the meter.

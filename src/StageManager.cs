@@ -146,21 +146,21 @@ public class StageManager : MonoBehaviour
 
     public void LoadBird()
     {
-        LoadStage(0);
+        LoadStage((int)WestGameState.MainStage.Bird);
     }
 
     public void LoadRabbit()
     {
-        LoadStage(1);
+        LoadStage((int)WestGameState.MainStage.Rabbit);
     }
 
     public void LoadCat()
     {
-        LoadStage(2);
+        LoadStage((int)WestGameState.MainStage.Cat);
     }
 
     public void LoadDog()
     {
-        LoadStage(3);
+        LoadStage((int)WestGameState.MainStage.Dog);
     }
 }

@@ -105,14 +105,14 @@ public class ObjectiveController : MonoBehaviour
             }
             return;
         }
-        // TICKET: No assigned case yet (the shelter stage has none and keeps its own objectives).
+        // No assigned case yet (the shelter stage has none and keeps its own objectives).
         if (!hasRandomCase && !hasMainPatient && WestGameState.Instance.currentStage != WestGameState.MainStage.Shelter)
         {
             SetObjective("");
             return;
         }
 
-        // NEW PATIENT / SECURITY TICKET PHASES
+        // NEW PATIENT / PREREQUISITE PHASES
         if (WestGameState.Instance.prerequisiteStage == WestGameState.PrerequisiteStage.CaseAccepted &&
            sceneName == "Lobby")
         {

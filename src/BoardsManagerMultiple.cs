@@ -826,8 +826,7 @@ public class BoardsManagerMultiple : MonoBehaviour
             // --- Spawn new elements in remaining (top) slots ---
             // Find the world position above the top tile for the spawn drop animation
             Tile topTile = column[column.Count - 1];
-            int q_col = q;
-            int r_top = topTile.R;
+            int topR = topTile.R;
 
             // Spawn each new element slightly above its slot for a drop-in effect
             int spawnOffset = 1;
@@ -838,7 +837,7 @@ public class BoardsManagerMultiple : MonoBehaviour
                 Tile target = column[slot];
 
                 // World position just above the target tile
-                Vector3 spawnWorldPos = transform.position + AxialToWorld(q_col, r_top + spawnOffset);
+                Vector3 spawnWorldPos = transform.position + AxialToWorld(q, topR + spawnOffset);
                 spawnOffset++;
 
                 SpawnElementAt(target, spawnWorldPos);

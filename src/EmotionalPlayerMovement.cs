@@ -85,8 +85,8 @@ public class EmotionalPlayerMovement : MonoBehaviour
             characterController.height = defaultHeight;
         }
 
-        float curSpeedX = canMove ? (float)Input.GetAxis("Vertical") : 0;
-        float curSpeedY = canMove ? (float)Input.GetAxis("Horizontal") : 0;
+        float curSpeedX = canMove ? Input.GetAxis("Vertical") : 0;
+        float curSpeedY = canMove ? Input.GetAxis("Horizontal") : 0;
 
         Vector3 input = forward * curSpeedX + right * curSpeedY;
         input *= speed;

@@ -682,8 +682,7 @@ public class MatchBoardManager : MonoBehaviour
 
     void DestroyMatches(List<ToyPiece> matches)
     {
-        ToyPiece matchedPiece = matches[0];
-        TryBreakAdjacentSlime(matchedPiece);
+        TryBreakAdjacentSlime(matches[0]);
 
         foreach (ToyPiece piece in matches)
         {
@@ -1290,7 +1289,7 @@ public class MatchBoardManager : MonoBehaviour
         MatchUIManager.instance.UpdateHearts(0);
         MatchUIManager.instance.UpdateMoves(moves);
 
-        foreach (ToyType type in System.Enum.GetValues(typeof(ToyType)))
+        foreach (ToyType type in Enum.GetValues(typeof(ToyType)))
         {
             typeCounters[type] = 0;
             typeCompleted[type] = false;
@@ -1634,12 +1633,12 @@ public class MatchBoardManager : MonoBehaviour
         for (int attempt = 0; attempt < 20; attempt++)
         {
             // The upper bound is exclusive, so this is 2 or 3.
-            int movesThisRound = UnityEngine.Random.Range(2, 4);
+            int toysToMove = UnityEngine.Random.Range(2, 4);
 
             List<ToyPiece> selectedToys = new List<ToyPiece>();
             List<ToyPiece> shuffledToys = new List<ToyPiece>(movableToys);
 
-            while (selectedToys.Count < movesThisRound && shuffledToys.Count > 0)
+            while (selectedToys.Count < toysToMove && shuffledToys.Count > 0)
             {
                 int randomIndex = UnityEngine.Random.Range(0, shuffledToys.Count);
 

@@ -245,7 +245,7 @@ public class NPCaseDatabase : MonoBehaviour
         List<NewPatientCaseData> filtered = new List<NewPatientCaseData>();
         
         // Integer Random.Range(0, 3) yields 0, 1 or 2.
-        int caseShift = Random.Range(0,3);
+        int caseCategory = Random.Range(0,3);
         if (postgameCases == null || postgameCases.Count == 0)
             {
                 Debug.LogError("No postgame cases found!");
@@ -268,7 +268,7 @@ public class NPCaseDatabase : MonoBehaviour
 
             bool isPhysicalNoMed = c.caseType == WestGameState.CaseType.Physical && !medNeeded;
 
-            switch (caseShift)
+            switch (caseCategory)
             {
                 case 0:
             if (!isEmotionalNoMed)

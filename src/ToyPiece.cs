@@ -97,10 +97,10 @@ public class ToyPiece : MonoBehaviour
 
     public IEnumerator HintPulse()
 {
-    // This local hides the field, so the pulse is relative to the current scale; a selected piece
-    // pulses from its 1.2x size.
-    Vector3 originalScale = transform.localScale;
-    Vector3 biggerScale = originalScale * 1.2f;
+    // The pulse is relative to the current scale, not originalScale; a selected piece pulses
+    // from its 1.2x size.
+    Vector3 startScale = transform.localScale;
+    Vector3 biggerScale = startScale * 1.2f;
 
     // Three pulses of 0.4 s each, 1.2 s in total, ending at the scale it started from.
     for (int i = 0; i < 3; i++)
@@ -109,7 +109,7 @@ public class ToyPiece : MonoBehaviour
 
         yield return new WaitForSeconds(0.2f);
 
-        transform.localScale = originalScale;
+        transform.localScale = startScale;
 
         yield return new WaitForSeconds(0.2f);
     }
